@@ -1,0 +1,10 @@
+namespace ValraLin.Backup.Enums
+{
+    public static class Operation
+    {
+        public const string Copy = "COPY";
+        public const string Run = "RUN";
+        public const string Tag = "TAG";
+        public const string Ignore = "IGNORE";
+    }
+}

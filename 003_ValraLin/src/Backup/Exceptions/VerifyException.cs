@@ -1,0 +1,12 @@
+using System;
+
+namespace ValraLin.Backup.Exceptions
+{
+    public class VerifyException : Exception
+    {
+        public VerifyException()
+        {
+
+        }
+    }
+}

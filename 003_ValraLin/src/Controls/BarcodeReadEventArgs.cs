@@ -1,0 +1,4 @@
+namespace ValraLin.Controls
+{
+    public delegate void BarcodeReadEventHandler(object sender, BarcodeReadEventArgs e);
+}

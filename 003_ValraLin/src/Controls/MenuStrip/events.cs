@@ -1,0 +1,4 @@
+namespace ValraLin.Controls.MenuStrip
+{
+    public delegate void ItemClickHandler(object sender, ItemClickArgs e);
+}

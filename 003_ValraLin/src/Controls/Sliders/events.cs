@@ -1,0 +1,4 @@
+namespace ValraLin.Controls.Sliders
+{
+    public delegate void ValueChangedHandler(object sender, decimal value);
+}

@@ -1,0 +1,4 @@
+namespace ValraLin.Drawing.FloodFill
+{
+    public delegate void UpdateScreenDelegate(ref int x, ref int y);
+}

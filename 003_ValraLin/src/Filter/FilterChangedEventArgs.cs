@@ -1,0 +1,4 @@
+namespace ValraLin.Filter
+{
+    public delegate void FilterChangeEventHandler(object sender, FilterChangeEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace ValraLin.Forms
+{
+    public delegate void FormNavigatorEventHandler(object sender, FormNavigationItem e);
+}

@@ -1,0 +1,6 @@
+namespace ValraLin.Grid.Layout
+{
+    public partial class frmColAppearanceSingle : ValraLin.Forms.EditForm
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ValraLin.Microsoft.Word
+{
+    public enum WordTextAlign
+    {
+        Left,
+        Center,
+        Right,
+        Justified
+    }
+}
