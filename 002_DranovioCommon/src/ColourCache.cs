@@ -1,6 +1,7 @@
 namespace Dranovio.Common
 {
     using ValraLin;
+    using Skins = ValraLin.Skins;
     using System.Drawing;
 
     /// <summary>

@@ -1,6 +1,6 @@
 using ValraLin;
 using ValraLin.Controls.Buttons;
-using ValraLin.Data.Logs;
+using static ValraLin.Data.Logs;
 using ValraLin.Data.Net;
 using ValraLin.Dialogs;
 using ValraLin.Forms;
@@ -28,6 +28,7 @@ using Dranovio.Membership;
 using Dranovio.Reports;
 using Dranovio.Sheep.EventItems;
 using Constants = ValraLin.Data.Constants;
+using Images = Dranovio.Common.Images;
 using UserProfile = ValraLin.Data.UserProfile;
 
 namespace Dranovio

@@ -3,9 +3,7 @@
 using System;
 using System.Windows.Forms;
 using ValraLin;
-using ValraLin.Application;
 using ValraLin.Controls;
-using ValraLin.Controls.Dates;
 using ValraLin.Controls.DropDowns;
 using ValraLin.Forms;
 using ValraLin.Validation;

@@ -6,11 +6,9 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin;
 using ValraLin.Controls.Buttons;
-using ValraLin.DataReferences;
 using ValraLin.Grid;
 using Dranovio.Data.Contacts;
 using ValraLin.Filter;
-using ValraLin.Images.ExtensionMethods;
 using Strip = ValraLin.Filter.Strip;
 
 namespace Dranovio.Contacts.HoldingItems

@@ -8,8 +8,6 @@ using Dranovio.Data.Contacts;
 using ValraLin;
 using ValraLin.Validation;
 using ValraLin.Controls;
-using ValraLin.Controls.Security;
-using ValraLin.Controls.MasterData;
 using ValraLin.Controls.Editors;
 
 #endregion Using Directives

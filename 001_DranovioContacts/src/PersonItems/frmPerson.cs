@@ -9,6 +9,7 @@ namespace Dranovio.Contacts.PersonItems
     using ValraLin.Data.Binding;
     using ValraLin.Forms;
     using ValraLin.Grid;
+    using Images = ValraLin.Images;
 
     using Dranovio.Data.Contacts;
 

@@ -78,7 +78,7 @@ namespace Dranovio.Common.DataSecurity
         {
             List<BkTag> Paths = new List<BkTag>();
 
-            Paths.Add(new BkTag("Db", Dranovio.Data.Settings.Application.DbPath));
+            Paths.Add(new BkTag("Db", Path.GetDirectoryName(Dranovio.Data.Settings.Application.DbPath)));
             Paths.Add(new BkTag("Settings", Path.Combine(ValraLin.Data.Constants.UserDataFolder, "Settings")));
             Paths.Add(new BkTag("Handset", Path.Combine(ValraLin.Data.Constants.UserDataFolder, "Data")));
             Paths.Add(new BkTag("LayoutGrid", LayoutManager.LayoutDirectory));

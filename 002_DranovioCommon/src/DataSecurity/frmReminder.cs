@@ -21,7 +21,6 @@ using ValraLin.Data.SettingsManager.SettingsObjects;
 using ValraLin.Data.UserManager;
 using ValraLin.ExceptionsLogger;
 using ValraLin.Forms;
-using ValraLin.Help;
 using ValraLin.SettingsManager;
 using ValraLin.Validation;
 using ValraLin.Globalization;

@@ -16,7 +16,7 @@ namespace Dranovio.Common.Forms
     /// </summary>
     public class Listing<T, TF> : ValraLin.Forms.Listing<T, TF>
         where T : IDataItem
-        where TF : DataFactory<T>
+        where TF : DataFactory<T>, new()
     {
         /// <summary>
         /// Designer component container. It stays null unless the designer adds components, which

@@ -54,7 +54,7 @@ namespace ValraLin.Backup
             string windows = System.IO.Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.System));
             // Only ready drives that are not CD drives are listed, in reverse order. The drive
             // holding the system folder is skipped below.
-            foreach (DriveInfo item in DriveInfo.GetDrives().Reverse().Where(item => item.IsReady && item.DriveType != DriveType.CDRom))
+            foreach (DriveInfo item in Enumerable.Reverse(DriveInfo.GetDrives()).Where(item => item.IsReady && item.DriveType != DriveType.CDRom))
             {
                 if (item.RootDirectory.ToString() != windows)
                 {

@@ -1134,7 +1134,7 @@ namespace ValraLin.Forms
 		/// <param name="editor">The control to set.</param>
 		/// <param name="prompt">The prompt to set.</param>
 		public void AddError(int page, ValidationItem item, Control editor
-		, Infragistics.Win.Misc.UltraLabel prompt)
+		, Infragistics.Win.Misc.UltraLabel prompt = null)
 		{
 			if (item == null)
 			{
@@ -1146,6 +1146,12 @@ namespace ValraLin.Forms
 			item.Prompt = prompt;
 			AddError(page, item);
 		}
+
+		// Page-less forms, for dialogs without validation tabs (Page.None).
+		public void AddError(ValidationItem item, Control editor, Infragistics.Win.Misc.UltraLabel prompt = null) { AddError(Page.None, item, editor, prompt); }
+		public void ClearError(Control editor) { ClearError(Page.None, editor); }
+		public void ClearErrors() { ClearErrors(Page.None); }
+		protected bool CheckValidation() { return CheckValidation(Page.None); }
 
 		/// <summary>
 		/// Adds a number of items to the list of problems for the given tab.

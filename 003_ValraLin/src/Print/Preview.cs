@@ -14,7 +14,7 @@ using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using ValraLin.Data;
-using ValraLin.Data.Logs;
+using static ValraLin.Data.Logs;
 
 #endregion
 

@@ -267,7 +267,7 @@ namespace ValraLin.Search
                     }
                     else
                     {
-                        this.lblCheckResult.Text = (int)result + " Matches Found";
+                        this.lblCheckResult.Text = Convert.ToInt32(result) + " Matches Found";
                     }
                 }
             }

@@ -83,11 +83,11 @@ namespace ValraLin.Tiler
         {
             base.OnLoad(e);
 
-            btnLayout.Appearance.Image = Size24x24.Normal.MoveRow;
-            btnLayout.HotTrackAppearance.Image = Size24x24.Hot.MoveRow;
+            btnLayout.Appearance.Image = Images.Size24x24.Normal.MoveRow;
+            btnLayout.HotTrackAppearance.Image = Images.Size24x24.Hot.MoveRow;
 
-            btnPrintNotes.Appearance.Image = Size16x16.Normal.Print;
-            btnPrintNotes.HotTrackAppearance.Image = Size16x16.Hot.Print;
+            btnPrintNotes.Appearance.Image = Images.Size16x16.Normal.Print;
+            btnPrintNotes.HotTrackAppearance.Image = Images.Size16x16.Hot.Print;
 
             // The notes file is named after Key, so each screen with its own Key keeps separate
             // notes. If there is no file, the box keeps its designer text.

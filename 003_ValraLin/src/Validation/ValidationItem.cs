@@ -43,6 +43,9 @@ namespace ValraLin.Validation
             prompt = null;
         }
 
+        /// <summary>An error (Severity.Error) with the given message.</summary>
+        public ValidationItem(string message) : this(message, Validation.Severity.Error) { }
+
         public ValidationItem(string message, int severity, Control editor, UltraLabel prompt)
         {
             this.message = message;

@@ -8,6 +8,7 @@ using GrapeCity.ActiveReports;
 using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Dranovio.Common.Images;
+using Logos = Dranovio.Common.Images.Logos;
 using Dranovio.Data.Subscription;
 using ValraLin.Data.Dates;
 

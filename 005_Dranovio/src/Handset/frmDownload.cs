@@ -1,7 +1,7 @@
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using ValraLin.Data;
-using ValraLin.Data.Logs;
+using static ValraLin.Data.Logs;
 using ValraLin.Forms;
 using ValraLin.Validation;
 using System;

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using ValraLin.Data.Cryptology;
-using ValraLin.Data.Logs;
+using static ValraLin.Data.Logs;
 using ValraLin.Data.Net;
 using ValraLin.Data;
 

@@ -16,7 +16,7 @@ namespace Dranovio.Membership
         {
             InitializeComponent();
 
-            picLogo.Image = Dranovio.Common.Images.Logos.Normal.FarmMatters483x91;
+            picLogo.Image = Dranovio.Common.Images.Logos.Normal.RalveLia483x91;
             picMotif.Image = ValraLin.Images.Size32x32.Normal.Gears;
             picLoading.Image = ValraLin.Images.Size48x48.Animation.Loading;
             lblCountdown.BackColor = Dranovio.Common.ColourCache.Gr6Background;

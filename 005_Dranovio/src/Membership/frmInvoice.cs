@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinCalcManager;
 
 using ValraLin;
+using Images = ValraLin.Images;
 using ValraLin.Data.Binding;
 
 using ValraLin.Forms;

@@ -46,12 +46,12 @@ namespace ValraLin.Controls.DropDowns {
                         // Item data is the port number, e.g. "COM3" gives 3; the text adds the
                         // first device caption containing the port name, or nothing after the dash
                         // if none matches.
-                        Items.Add(Convert.ToInt32(port.TrimStart(new[] { 'C', 'O', 'M' })), (port + " - " + ports.FirstOrDefault(s => s.Contains(port))));
+                        Items.Add(Convert.ToInt32(new string(port.Reverse().TakeWhile(char.IsDigit).Reverse().ToArray())), (port + " - " + ports.FirstOrDefault(s => s.Contains(port))));
                     }
                 }
             } catch {
                 foreach(var p in SerialPort.GetPortNames().ToList()) {
-                    Items.Add(Convert.ToInt32(p.TrimStart(new[] { 'C', 'O', 'M' })), p);
+                    Items.Add(Convert.ToInt32(new string(p.Reverse().TakeWhile(char.IsDigit).Reverse().ToArray())), p);
                 }
             }
 

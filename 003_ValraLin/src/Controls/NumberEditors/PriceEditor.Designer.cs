@@ -65,6 +65,7 @@ namespace ValraLin.Controls.NumberEditors
             this.swtToggle.StyleSetName = "NumberEditor";
             this.swtToggle.TabIndex = 42;
             this.swtToggle.Text = "total";
+            this.swtToggle.StateChanged += new System.EventHandler(this.swtToggle_StateChanged);
             // 
             // numValue
             // 
@@ -81,6 +82,7 @@ namespace ValraLin.Controls.NumberEditors
             this.numValue.TabIndex = 33;
             this.numValue.TextRenderingMode = Infragistics.Win.TextRenderingMode.GDI;
             this.numValue.KeyUp += new System.Windows.Forms.KeyEventHandler(this.numValue_KeyUp);
+            this.numValue.TextChanged += new System.EventHandler(this.numValue_TextChanged);
             // 
             // pnlToggle
             // 

@@ -88,7 +88,7 @@ namespace ValraLin.Dialogs.InputValue
       this.ClearError(-1, (Control) this.dtpValue);
       if (!this.dtpValue.Empty)
         return;
-      this.AddError(-1, ValidationMessage.MissingEnter("Date", 0), (Control) this.dtpValue, (Control) this.lblValue);
+      this.AddError(-1, ValidationMessage.MissingEnter("Date", 0), (Control) this.dtpValue, this.lblValue);
     }
 
     protected override void Dispose(bool disposing)

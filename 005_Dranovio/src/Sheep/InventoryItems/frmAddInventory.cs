@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
-using ValraLin.Collections;
 using ValraLin.Data;
-using ValraLin.UI;
-using ValraLin.Utilities;
 using ValraLin.Validation;
 
 using Dranovio.Contacts.HoldingItems;

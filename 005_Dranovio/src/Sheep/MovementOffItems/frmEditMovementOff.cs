@@ -8,7 +8,6 @@ using Dranovio.Contacts.PersonItems;
 using Dranovio.Data;
 using Dranovio.Data.Sheep;
 using ValraLin;
-using ValraLin.ButtonSets;
 using ValraLin.Controls;
 using ValraLin.Data;
 using ValraLin.Forms;

@@ -9,8 +9,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using ValraLin;
 using ValraLin.Data;
-using ValraLin.Data.SqlBuilder;
-using ValraLin.Reports;
 using ValraLin.Validation;
 using Dranovio.Data.Db.Farm;
 using Dranovio.Data.Sheep;

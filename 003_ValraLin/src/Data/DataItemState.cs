@@ -1,0 +1,10 @@
+namespace ValraLin.Data
+{
+    public enum DataItemState
+    {
+        Unchanged,
+        New,
+        Edited,
+        Deleted
+    }
+}
