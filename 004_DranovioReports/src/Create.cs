@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -32,7 +33,7 @@ namespace Dranovio.Reports
 			}
 			var s = Settings.Reports.HoldingRegister;
 			bool[] include = { s.IncludeSection1, s.IncludeSection2, s.IncludeSection3, s.IncludeSection4, s.IncludeSection5, s.IncludeSection6, s.IncludeSection7 };
-			System.DateTime from = s.DateFrom.Date, to = s.DateTo.Date;
+			DateTime from = s.DateFrom.Date, to = s.DateTo.Date;
 			Preview.PreviewReport(() =>
 			{
 				var events = EventFactory.LoadAll().Where(e => e.Holding == holding.HoldingId && e.EventDate.Date >= from && e.EventDate.Date <= to).ToList();

@@ -648,6 +648,7 @@ namespace Dranovio
         /// </summary>
         private void RemoveMDIBorder()
         {
+            if (Type.GetType("Mono.Runtime") != null) return; // Mono's user32 lacks SetWindowLong: the MDI client keeps its border
             const Int32
                 GWL_STYLE = -16,
                 GWL_EXSTYLE = -20,
@@ -1218,6 +1219,7 @@ namespace Dranovio
             this.ultraFormattedLinkLabel7.TabIndex = 13;
             this.ultraFormattedLinkLabel7.TabStop = true;
             this.ultraFormattedLinkLabel7.Value = resources.GetString("ultraFormattedLinkLabel7.Value");
+            this.ultraFormattedLinkLabel7.LinkClicked += (s, e) => { e.OpenLink = false; using (frmFirmware firmware = new frmFirmware()) firmware.ShowDialog(); };
             // 
             // ultraLabel50
             // 

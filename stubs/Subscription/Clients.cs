@@ -23,6 +23,8 @@ namespace Dranovio.Data.Subscription
         /// <summary>Sign-in and subscription check: status 0 with the expiry only for an account a test marked as paying, else 1 (sign-in refused).</summary>
         public FmSubscription CheckSubscription(FmUser user)
         {
+            if (ServiceStandIn.signInUnreachable)
+                throw ServiceStandIn.Unreachable();
             var account = ServiceStandIn.Find(user);
             if (account == null || account.Expiry == null)
                 return new FmSubscription { CheckStatus = 1, Instructions = "Sign-in refused." };

@@ -20,6 +20,7 @@ namespace Dranovio.Data.Subscription
         private static readonly object sync = new object();
         private static readonly Dictionary<string, Account> accounts = new Dictionary<string, Account>();
         private static string firmwareT4, firmwareT2;
+        internal static volatile bool signInUnreachable;
 
         /// <summary>Marks the account (username and plain password) as paying until expiry.</summary>
         public static void SetPaying(string username, string password, DateTime expiry)
@@ -45,6 +46,12 @@ namespace Dranovio.Data.Subscription
             }
         }
 
+        /// <summary>Makes the sign-in and subscription check fail as an unreachable service does (until Reset).</summary>
+        public static void SetSignInUnreachable()
+        {
+            signInUnreachable = true;
+        }
+
         /// <summary>Forgets every test call.</summary>
         public static void Reset()
         {
@@ -52,6 +59,7 @@ namespace Dranovio.Data.Subscription
             {
                 accounts.Clear();
                 firmwareT4 = firmwareT2 = null;
+                signInUnreachable = false;
             }
         }
 

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Dranovio.Data;
 using Dranovio.Data.Subscription;
 using ValraLin.Data;
@@ -9,17 +11,29 @@ namespace Dranovio.Tests
 	/// <summary>
 	/// Gives one test its own user data folder (settings, logs, sessions) and, unless asked not
 	/// to, a new farm database built by <see cref="Database.Build"/>; deletes it afterwards.
+	/// A window still open after two minutes (a dialog nobody answers) is closed and the test fails,
+	/// so that one fault can't hang the whole run.
 	/// </summary>
 	public sealed class TestData : IDisposable
 	{
 		public string Folder { get; }
+		readonly Timer watchdog = new Timer { Interval = 120000 };
+		bool timedOut;
 
 		public TestData(bool database = true)
 		{
 			Folder = Path.Combine(Path.GetTempPath(), "dranovio-tests", Guid.NewGuid().ToString("N"));
 			Constants.UserDataFolder = Folder;
+			// Mono's file dialogs fall back to the desktop when their last folder (an earlier test's) is gone.
+			Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
 			Globals.IsReadOnly = false;
 			ServiceStandIn.Reset();
+			watchdog.Tick += (s, e) => {
+				timedOut = true;
+				foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+					form.Close();
+			};
+			watchdog.Start();
 			if (database) {
 				IO.CreateMdb(Settings.Application.DbPath);
 				Database.Build();
@@ -28,8 +42,11 @@ namespace Dranovio.Tests
 
 		public void Dispose()
 		{
+			watchdog.Dispose();
 			ServiceStandIn.Reset();
 			try { Directory.Delete(Folder, true); } catch (IOException) { }
+			if (timedOut)
+				throw new TimeoutException("A window was left open for two minutes and closed by the test's watchdog.");
 		}
 	}
 }

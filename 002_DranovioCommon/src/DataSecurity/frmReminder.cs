@@ -12,20 +12,9 @@ using Infragistics.Win.UltraWinEditors;
 
 using ValraLin;
 using ValraLin.Controls;
-using ValraLin.Data.DataSecurity;
 using ValraLin.Data.Enums;
-using ValraLin.Data.Exceptions;
-using ValraLin.Data.ExceptionsLogger;
-using ValraLin.Data.SettingsManager;
-using ValraLin.Data.SettingsManager.SettingsObjects;
-using ValraLin.Data.UserManager;
-using ValraLin.ExceptionsLogger;
 using ValraLin.Forms;
-using ValraLin.SettingsManager;
 using ValraLin.Validation;
-using ValraLin.Globalization;
-using ValraLin.Liquid;
-using ValraLin.UserInterface;
 
 namespace Dranovio.Common.DataSecurity
 {

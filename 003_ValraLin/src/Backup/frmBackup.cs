@@ -51,7 +51,7 @@ namespace ValraLin.Backup
             btnFolder.HotTrackAppearance.Image = Images.Size48x48.Hot.Open;
 
             // Find all external devices
-            string windows = System.IO.Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.System));
+            string windows = System.IO.Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.System) is var system && system.Length > 0 ? system : "/");
             // Only ready drives that are not CD drives are listed, in reverse order. The drive
             // holding the system folder is skipped below.
             foreach (DriveInfo item in Enumerable.Reverse(DriveInfo.GetDrives()).Where(item => item.IsReady && item.DriveType != DriveType.CDRom))

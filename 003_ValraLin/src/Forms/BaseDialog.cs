@@ -975,6 +975,7 @@ namespace ValraLin.Forms
 			this.pnlErrorStatus.Visible = false;
 			this.pnlErrorButtons.Visible = false;
 			this.pnlButtons.Visible = true;
+			this.pnlButtons.Enabled = true;
 		}
 
 		/// <summary>

@@ -58,6 +58,7 @@ namespace ValraLin.Search
             // pnlButtons.ClientArea
             // 
             this.pnlButtons.ClientArea.Controls.Add(this.pnlNavButtons);
+            this.pnlButtons.ClientArea.Controls.Add(this.lblCheckResult);
             // 
             // pnlButtons
             // 

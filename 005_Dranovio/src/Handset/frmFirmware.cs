@@ -67,6 +67,7 @@ namespace Dranovio.Handset
             if (e.Error != null)
             {
                 NotifyError(e.Error);
+                CancelText = "Close";
             }
             else
             {                

@@ -447,6 +447,7 @@ namespace Dranovio.Handset
       }
 
       batches.UpdateView();
+      UpdateBatchFilters();
     }
 
     private void BatchClearAll()
@@ -458,6 +459,7 @@ namespace Dranovio.Handset
       }
 
       batches.UpdateView();
+      UpdateBatchFilters();
     }
 
     #endregion

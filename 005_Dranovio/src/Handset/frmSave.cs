@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -54,10 +55,10 @@ namespace Dranovio.Handset
 		{
 			this.ClearError(-1, this.txtName);
 			string name = this.SessionName;
-			// Windows' forbidden characters are refused on every system, so sessions move between machines.
+			// Names Windows can't give a file are refused on every system, so sessions move between machines.
 			if (name.Length == 0)
 				this.AddError(-1, new ValidationItem("Please enter a session name"), this.txtName, this.lblName);
-			else if (name.Trim('.').Length == 0 || name.IndexOfAny(Path.GetInvalidFileNameChars().Concat("\\/:*?\"<>|").ToArray()) >= 0)
+			else if (name.EndsWith(".") || name.IndexOfAny(Path.GetInvalidFileNameChars().Concat("\\/:*?\"<>|").ToArray()) >= 0 || Regex.IsMatch(name, @"^(CON|PRN|AUX|NUL|COM\d|LPT\d)(\.|$)", RegexOptions.IgnoreCase))
 				this.AddError(-1, new ValidationItem("A session name cannot contain \\ / : * ? \" < > |"), this.txtName, this.lblName);
 			else if (this.currentName != null && !string.Equals(name, this.currentName, StringComparison.OrdinalIgnoreCase) && File.Exists(Path.Combine(Constants.UserDataFolder, "Data", name + ".json")))
 				this.AddError(-1, new ValidationItem("A session with this name already exists"), this.txtName, this.lblName);

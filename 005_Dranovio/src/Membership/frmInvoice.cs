@@ -121,6 +121,7 @@ namespace Dranovio.Membership
         {
             // On error the invoices field may be unset, so the grid is only bound in the success
             // branch. The status is cleared either way.
+            Status = string.Empty;
             if(e.Error != null)
             {
                 NotifyError(e.Error);
@@ -145,9 +146,6 @@ namespace Dranovio.Membership
                     SetHeader("Invoices");
                 }
             }
-
-            // Clear the loading message.
-            Status = string.Empty;
         }
 
 

@@ -6,7 +6,6 @@ using ValraLin.Controls;
 using ValraLin.Controls.Editors;
 using ValraLin.Data;
 using ValraLin.Forms;
-using ValraLin.User_Interface;
 using ValraLin.Validation;
 using System;
 using System.ComponentModel;

@@ -94,6 +94,7 @@ namespace Dranovio.Reports.MovementLicence.Aml1115
 			// The name must match textBox2.DataField and be registered before FetchData assigns
 			// it.
 			this.Fields.Add("Eartag");
+			this.Fields.Add("Qty");
 		}
 
 		private void rptAml1_S_FetchData(object sender, FetchEventArgs eArgs)
@@ -103,6 +104,7 @@ namespace Dranovio.Reports.MovementLicence.Aml1115
 			if (eArgs.EOF) return;
 
 			Fields["Eartag"].Value = movement.Identification;
+			Fields["Qty"].Value = movement.Qty;
 
 			record++;
 		}
@@ -337,7 +339,6 @@ namespace Dranovio.Reports.MovementLicence.Aml1115
             // 
             // txtDestinationCph2
             // 
-            this.txtDestinationCph2.DataField = "DestinationCph2";
             this.txtDestinationCph2.Height = 0.2F;
             this.txtDestinationCph2.Left = 3.335001F;
             this.txtDestinationCph2.Name = "txtDestinationCph2";

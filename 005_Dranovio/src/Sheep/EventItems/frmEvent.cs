@@ -7,7 +7,6 @@ using ValraLin.Grid;
 using ValraLin.Grid.DataFilters;
 using ValraLin.Data.Binding;
 using ValraLin.Dialogs;
-using ValraLin.Filtering;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;

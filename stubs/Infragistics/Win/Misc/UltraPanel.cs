@@ -30,6 +30,9 @@ namespace Infragistics.Win.Misc
 		bool HasBorder => borderStyle == UIElementBorderStyle.Solid || borderStyle == UIElementBorderStyle.Dotted || borderStyle == UIElementBorderStyle.Raised || borderStyle == UIElementBorderStyle.InsetSoft || !styler.BorderColor.IsEmpty;
 		void UpdateBorder() { if (styler == null) return; Padding = HasBorder ? new Padding(1) : Padding.Empty; Invalidate(); }
 
+		// Mono skips the Fill layout of ClientArea when the designer resized the panel under SuspendLayout; lay it out once shown.
+		protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
+
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
@@ -43,6 +46,12 @@ namespace Infragistics.Win.Misc
 	/// <summary>The child container of an UltraPanel.</summary>
 	public class UltraPanelClientArea : Panel
 	{
-		public UltraPanelClientArea() { }
+		bool autoScroll;
+
+		// Mono's scroll bars are left with a negative Maximum (ArgumentOutOfRangeException in ScrollableControl.Recalculate)
+		// when a scrolling area is smaller than a scroll bar: scroll only while the area is larger.
+		public override bool AutoScroll { get => autoScroll; set { autoScroll = value; Fit(); } }
+		void Fit() { base.AutoScroll = autoScroll && Width > SystemInformation.VerticalScrollBarWidth && Height > SystemInformation.HorizontalScrollBarHeight; }
+		protected override void OnSizeChanged(System.EventArgs e) { Fit(); base.OnSizeChanged(e); }
 	}
 }

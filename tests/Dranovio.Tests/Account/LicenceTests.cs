@@ -1,0 +1,43 @@
+using System.Windows.Forms;
+using Dranovio.Common.Licence;
+using Dranovio.Data;
+using Xunit;
+
+namespace Dranovio.Tests.Account
+{
+	public class LicenceTests
+	{
+		[Fact]
+		public void DisagreeStopsAndAgreeStoresVersion5()
+		{
+			using (new TestData(false))
+			{
+				using (Modal.When<frmLicence>(f => Modal.Click(f, "btnCancel")))
+					Assert.False(Version.Check());
+				Assert.Equal(0, Settings.Secure.LicenceVersion);
+
+				using (Modal.When<frmLicence>(f => Modal.Click(f, "btnSave")))
+					Assert.True(Version.Check());
+				Assert.Equal(5, Settings.Secure.LicenceVersion);
+
+				bool shown = false;
+				using (Modal.When<frmLicence>(f => { shown = true; f.Close(); }))
+					Assert.True(Version.Check());
+				Assert.False(shown);
+			}
+		}
+
+		[Fact]
+		public void ViewOnlyShowsTheTermsWithCloseOnly()
+		{
+			using (new TestData(false))
+			using (var form = new frmLicence(true))
+			{
+				Assert.Contains("not part of this source", Modal.Find<RichTextBox>(form, "rtfLicence").Text);
+				Assert.Equal("Close", form.CancelText);
+				Assert.Equal(string.Empty, form.SaveText);
+				Assert.False(Modal.Find<Button>(form, "btnSave").Visible);
+			}
+		}
+	}
+}

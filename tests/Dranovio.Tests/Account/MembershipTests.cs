@@ -1,0 +1,94 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Dranovio.Data;
+using Dranovio.Data.Membership;
+using Dranovio.Data.Subscription;
+using Dranovio.Membership;
+using ValraLin.Controls.Editors;
+using ValraLin.Validation;
+using Xunit;
+
+namespace Dranovio.Tests.Account
+{
+	public class MembershipTests
+	{
+		/// <summary>Types the login into frmLogin and presses Login; returns the refusal shown, or null when it closed OK.</summary>
+		internal static string SignIn(frmLogin login, string user, string password)
+		{
+			Modal.Find<Control>(login, "txtUsername").Text = user;
+			Modal.Find<Control>(login, "txtPassword").Text = password;
+			Modal.Click(login, "btnSave");
+			Control error = Modal.Find<Control>(login, "pnlErrorStatus");
+			Modal.Wait(() => login.DialogResult == DialogResult.OK || error.Visible);
+			return login.DialogResult == DialogResult.OK ? null : Modal.Find<Control>(login, "lblErrorMessage").Text;
+		}
+
+		[Fact]
+		public void RegistrationIsRefusedAtTheActivationCode()
+		{
+			using (new TestData(false))
+			using (var form = new frmSubscribe())
+			{
+				form.Show();
+				Modal.Find<YesNoRadio>(form, "optExisting").Value = false;
+				Modal.Click(form, "btnNext");
+				Assert.True(Modal.Find<Control>(form, "pnlActivation").Visible);
+
+				Modal.Find<Control>(form, "txtActivationCode").Text = "ABCD-1234-EFGH";
+				bool refused = false;
+				using (Modal.When<ErrorDialog>(d => { refused = true; d.DialogResult = DialogResult.Cancel; }))
+					Modal.Click(form, "btnNext");
+				Assert.True(refused);
+				Assert.True(Modal.Find<Control>(form, "pnlActivation").Visible);
+				Assert.False(Modal.Find<Control>(form, "pnlBusiness").Visible);
+				form.Close();
+				Assert.False(Credentials.Load().Active);
+				Assert.False(File.Exists(Settings.Application.DbPath));
+			}
+		}
+
+		[Fact]
+		public void ExistingCustomerWhoseLoginIsRefusedStaysUnregistered()
+		{
+			using (new TestData(false))
+			using (var form = new frmSubscribe())
+			{
+				form.Show();
+				Modal.Find<YesNoRadio>(form, "optExisting").Value = true;
+				string refusal = null;
+				using (Modal.When<frmLogin>(login => { refusal = SignIn(login, "farmer", "secret"); Modal.Click(login, "btnErrorCancel"); }))
+					Modal.Click(form, "btnNext");
+
+				Assert.StartsWith("The username or password was not accepted.", refusal);
+				Assert.True(Modal.Find<Control>(form, "pnlCustomerType").Visible);
+				Assert.Equal(DialogResult.None, form.DialogResult);
+				Assert.False(Credentials.Load().Active);
+			}
+		}
+
+		[Fact]
+		public void LoginAcceptedByTheServiceIsStoredAsActive()
+		{
+			using (new TestData(false))
+			using (var login = new frmLogin())
+			{
+				ServiceStandIn.SetPaying("farmer", "secret", DateTime.Today.AddYears(1));
+				login.Show();
+				Assert.NotNull(SignIn(login, "farmer", "wrong"));
+				Assert.False(Credentials.Load().Active);
+
+				// Continue on the error panel gives the Login button back for another try
+				Modal.Click(login, "btnErrorContinue");
+				Assert.True(Modal.Find<Control>(login, "btnSave").Enabled && Modal.Find<Control>(login, "btnSave").Visible);
+				Assert.Null(SignIn(login, "farmer", "secret"));
+				Assert.Equal(0, login.Subscription.CheckStatus);
+				Assert.Equal(DateTime.Today.AddYears(1), login.Subscription.Expiry);
+				Credentials credentials = Credentials.Load();
+				Assert.True(credentials.Active);
+				Assert.Equal("farmer", credentials.Username);
+				Assert.Equal("secret", credentials.Password);
+			}
+		}
+	}
+}

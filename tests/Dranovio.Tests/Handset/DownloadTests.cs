@@ -1,0 +1,62 @@
+using System.Windows.Forms;
+using Dranovio.Handset;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Dranovio.Tests.Handset
+{
+	public class DownloadTests
+	{
+		/// <summary>B2: Download with auto-detect finds the stand-in handset on its serial device and the records fill the handset view.</summary>
+		[Theory]
+		[InlineData("--type 4 --version 1.23 --records records-t4.csv", 4, "T4:1.23", 3, 3)]
+		[InlineData("--type 2 --version 2.07 --records records-t2.csv", 2, "T2:2.07", 2, 2)]
+		public void AutoDetectDownloadsTheRecordsIntoTheGrid(string handset, int type, string firmware, int rows, int batches)
+		{
+			using (new TestData())
+			using (frmDownload download = Ui.Download(handset))
+			using (var view = new frmHandset())
+			{
+				Assert.Equal(DialogResult.OK, download.DialogResult);
+				Assert.Equal(type, download.Data.Handset);
+				Assert.Equal(firmware, download.FirmwareVersion);
+				view.Show();
+				view.LoadData(download.Data, false);
+				Application.DoEvents();
+				Assert.Equal(rows, Ui.Get<UltraGrid>(view, "gridData").Rows.Count);
+				Assert.Equal(batches, Ui.Get<UltraGrid>(view, "gridBatch").Rows.Count);
+			}
+		}
+
+		/// <summary>B2: a handset with no records, one that never answers and none at all keep the dialog open with the reason.</summary>
+		[Theory]
+		[InlineData("--type 4", "No Tags Found")]
+		[InlineData("--type 4 --silent", "Connection Timed Out")]
+		[InlineData(null, "Connection Timed Out")]
+		public void AFailedDownloadShowsWhy(string handset, string message)
+		{
+			using (new TestData())
+			using (frmDownload download = Ui.Download(handset))
+			{
+				Assert.NotEqual(DialogResult.OK, download.DialogResult);
+				Assert.StartsWith(message, Ui.Get<Control>(download, "lblResult").Text);
+			}
+		}
+
+		/// <summary>B3: Ctrl+Shift+E emulates a T4 download of 20 tags without a handset.</summary>
+		[Fact]
+		public void CtrlShiftEEmulatesADownload()
+		{
+			using (new TestData(false))
+			using (var download = new frmDownload())
+			{
+				download.Show();
+				Ui.Call(download, "OnKeyUp", new KeyEventArgs(Keys.E | Keys.Control | Keys.Shift));
+				Assert.Equal(DialogResult.OK, download.DialogResult);
+				Assert.Equal(20, download.Data.Dranovio4.Count);
+				Assert.Equal("UK12345600019", download.Data.Dranovio4[19].Eartag);
+				Assert.Null(download.FirmwareVersion);
+			}
+		}
+	}
+}

@@ -1,0 +1,89 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Dranovio.Data.Handset;
+using Dranovio.Handset;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Dranovio.Tests.Handset
+{
+	public class SessionTests
+	{
+		/// <summary>The 20 tags of the emulated download (Ctrl+Shift+E).</summary>
+		internal static DranovioData Emulated()
+		{
+			using (var download = new frmDownload())
+			{
+				Ui.Call(download, "OnKeyUp", new KeyEventArgs(Keys.E | Keys.Control | Keys.Shift));
+				return download.Data;
+			}
+		}
+
+		/// <summary>B8 and B9: Save asks for a name (refusing one that can't be a file name); closing with unsaved data offers to save it.</summary>
+		[Fact]
+		public void SaveAndTheUnsavedDataPromptWriteTheSession()
+		{
+			using (var data = new TestData())
+			using (var view = new frmHandset())
+			{
+				view.Show();
+				view.LoadData(Emulated(), false);
+				bool refused = false;
+				using (var answers = new Answers(f => { Ui.SaveAs("bad/name")(f); refused = f.Visible && f.DialogResult == DialogResult.None; Ui.SaveAs("Lambs")(f); }, f => f.Close(), Ui.Answer(DialogResult.OK)))
+				{
+					view.Save();
+					Assert.Equal(0, answers.Left);
+					Assert.True(refused);
+					Assert.Contains(answers.Shown, s => s.Contains("Save Complete"));
+				}
+				Assert.Equal(20, DranovioData.Load("Lambs").Dranovio4.Count);
+
+				view.LoadData(Emulated(), false);
+				using (var answers = new Answers(Ui.Answer(DialogResult.Yes), Ui.SaveAs("Closed")))
+				{
+					view.Close();
+					Assert.Contains(answers.Shown, s => s.Contains("You have not saved"));
+				}
+				Assert.True(File.Exists(Path.Combine(data.Folder, "Data", "Closed.json")));
+			}
+		}
+
+		/// <summary>B6, B7 and B5: the Open Session list renames (not onto another session), deletes and opens sessions.</summary>
+		[Fact]
+		public void OpenSessionRenamesDeletesAndOpens()
+		{
+			using (var data = new TestData())
+			{
+				DranovioData.Save(Emulated(), "One");
+				DranovioData.Save(Emulated(), "Two");
+				string folder = Path.Combine(data.Folder, "Data");
+				using (var load = new frmLoad())
+				{
+					load.Show();
+					var grid = Ui.Get<UltraGrid>(load, "batchgrid");
+					Func<string, UltraGridRow> row = name => grid.Rows.First(r => (string)r.GetCellValue("Filename") == name);
+					row("One").Selected = true;
+					bool refused = false;
+					using (new Answers(f => { Ui.SaveAs("Two")(f); refused = f.Visible; Ui.SaveAs("Renamed")(f); }, f => f.Close()))
+						Ui.ClickCell(load, "batchgrid_ClickCell", row("One").Cells["Edit"]);
+					Assert.True(refused);
+					Assert.True(File.Exists(Path.Combine(folder, "Renamed.json")));
+					Assert.False(File.Exists(Path.Combine(folder, "One.json")));
+
+					using (var answers = new Answers(Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK)))
+						Ui.ClickCell(load, "batchgrid_ClickCell", row("Renamed").Cells["Remove"]);
+					Assert.False(File.Exists(Path.Combine(folder, "Renamed.json")));
+					Assert.Equal(1, grid.Rows.Count);
+
+					grid.Selected.Rows.Clear();
+					row("Two").Selected = true;
+					Ui.Tool(load, "LoadSession");
+					Assert.Equal(DialogResult.OK, load.DialogResult);
+					Assert.Equal("Two", load.Filename);
+				}
+			}
+		}
+	}
+}
