@@ -1,4 +1,4 @@
-// Stand-in of the vendor's online service: the state that only a test's own calls set (paying accounts, invoices, latest firmware).
+// Stand-in of the vendor's online service: the state that only a test's own calls set (paying accounts, invoices, latest firmware, an unreachable sign-in).
 using System;
 using System.Collections.Generic;
 using System.Net;

@@ -19,6 +19,7 @@ namespace Dranovio.Tests
 		public string Folder { get; }
 		readonly Timer watchdog = new Timer { Interval = 120000 };
 		bool timedOut;
+		Exception uiFault;
 
 		public TestData(bool database = true)
 		{
@@ -34,17 +35,27 @@ namespace Dranovio.Tests
 					form.Close();
 			};
 			watchdog.Start();
+			// A fault on a dialog's message loop fails the test instead of opening Mono's error window.
+			Application.ThreadException += OnUiFault;
 			if (database) {
 				IO.CreateMdb(Settings.Application.DbPath);
 				Database.Build();
 			}
 		}
 
+		void OnUiFault(object sender, System.Threading.ThreadExceptionEventArgs e)
+		{
+			uiFault = uiFault ?? e.Exception;
+		}
+
 		public void Dispose()
 		{
 			watchdog.Dispose();
+			Application.ThreadException -= OnUiFault;
 			ServiceStandIn.Reset();
 			try { Directory.Delete(Folder, true); } catch (IOException) { }
+			if (uiFault != null)
+				throw new InvalidOperationException("A window's message loop failed.", uiFault);
 			if (timedOut)
 				throw new TimeoutException("A window was left open for two minutes and closed by the test's watchdog.");
 		}

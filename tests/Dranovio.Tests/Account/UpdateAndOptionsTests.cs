@@ -56,6 +56,7 @@ namespace Dranovio.Tests.Account
 			using (var form = new frmOptions())
 			{
 				form.Show();
+				// the folder (a Windows path) can't be opened here (no file opener either): the program says so
 				string message = null;
 				using (Modal.When<Form>(f => { message = f.Text; f.Close(); }, f => f != form))
 					form.GetType().GetMethod("lnkDebugFolder_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, new Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs(null) });
