@@ -19,12 +19,12 @@ namespace Dranovio.Tests.Account
 			Settings.Backup.PathFolder = folder;
 			Settings.Backup.Save();
 			bool done = false;
-			using (Modal.When<frmBackup>(backup =>
+			using (Ui.When<frmBackup>(backup =>
 			{
-				using (Modal.When<Form>(dialog => dialog.AcceptButton.PerformClick(), dialog => !(dialog is frmBackup)))
-					Modal.Click(backup, "btnFolder");
-				done = Modal.Wait(() => backup.Success);
-				Modal.Click(backup, "btnCancel");
+				using (Ui.When<Form>(dialog => dialog.AcceptButton.PerformClick(), dialog => !(dialog is frmBackup)))
+					Ui.Click(backup, "btnFolder");
+				done = Ui.Wait(() => backup.Success);
+				Ui.Click(backup, "btnCancel");
 			}))
 				Assert.True(Controller.Backup());
 			Assert.True(done);
@@ -60,7 +60,7 @@ namespace Dranovio.Tests.Account
 				foreach (Holding h in HoldingFactory.LoadAll()) { h.Delete(); h.Update(); }
 				Assert.Empty(HoldingFactory.LoadAll());
 
-				using (Modal.When<frmRestore>(f => { f.FileName = zip; Modal.Click(f, "btnSave"); }))
+				using (Ui.When<frmRestore>(f => { f.FileName = zip; Ui.Click(f, "btnSave"); }))
 					Assert.True(Controller.Restore());
 				Assert.Equal("Hill Farm", HoldingFactory.LoadAll().Single().HoldingName);
 			}
@@ -72,7 +72,7 @@ namespace Dranovio.Tests.Account
 			using (new TestData(false))
 			{
 				string warning = null;
-				using (Modal.When<frmReminder>(f => { warning = f.Controls.Find("lblWarning", true).Single().Text; Modal.Click(f, "btnCancel"); }))
+				using (Ui.When<frmReminder>(f => { warning = f.Controls.Find("lblWarning", true).Single().Text; Ui.Click(f, "btnCancel"); }))
 				{
 					Settings.Backup.LastBackup = DateTime.Today.AddDays(-21);
 					Management.BackupCheck();

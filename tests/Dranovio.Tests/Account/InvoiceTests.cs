@@ -24,14 +24,14 @@ namespace Dranovio.Tests.Account
 					new FmInvoice { InvoiceNumber = "INV-2", InvoiceDate = new DateTime(2024, 2, 1), Address = "1 High St\r\nTown", Amount = 100M, Vat = 20M, Paid = 100M },
 					new FmInvoice { InvoiceNumber = "INV-1", InvoiceDate = new DateTime(2024, 1, 1), Address = "1 High St\r\nTown", Amount = 10M, Vat = 2M, Paid = 12M });
 				form.Show();
-				var grid = Modal.Find<UltraGrid>(form, "gridMain");
-				Assert.True(Modal.Wait(() => grid.Rows.Count == 2));
+				var grid = Ui.Find<UltraGrid>(form, "gridMain");
+				Assert.True(Ui.Wait(() => grid.Rows.Count == 2));
 
 				Assert.Equal(new[] { "INV-1", "INV-2" }, grid.Rows.Select(r => r.Cells["InvoiceNumber"].Text));
 				Assert.Equal(120M, Convert.ToDecimal(grid.Rows[1].Cells["TotalAmount"].Value));
 				Assert.Equal(Color.White, grid.Rows[0].CellAppearance.BackColor);
 				Assert.Equal(Color.FromArgb(255, 181, 181), grid.Rows[1].CellAppearance.BackColor);
-				Assert.Contains("1 High St", (string)Modal.Find<UltraFormattedLinkLabel>(form, "lblHeader").Value);
+				Assert.Contains("1 High St", (string)Ui.Find<UltraFormattedLinkLabel>(form, "lblHeader").Value);
 			}
 		}
 
@@ -42,9 +42,9 @@ namespace Dranovio.Tests.Account
 			using (var form = new frmInvoice())
 			{
 				form.Show();
-				Control error = Modal.Find<Control>(form, "pnlErrorStatus");
-				Assert.True(Modal.Wait(() => error.Visible));
-				Assert.Contains("Unable to connect", Modal.Find<Control>(form, "lblErrorMessage").Text);
+				Control error = Ui.Find<Control>(form, "pnlErrorStatus");
+				Assert.True(Ui.Wait(() => error.Visible));
+				Assert.Contains("Unable to connect", Ui.Find<Control>(form, "lblErrorMessage").Text);
 				Assert.True(error.Width > 100 && error.Height > 100);
 			}
 		}

@@ -12,16 +12,16 @@ namespace Dranovio.Tests.Account
 		{
 			using (new TestData(false))
 			{
-				using (Modal.When<frmLicence>(f => Modal.Click(f, "btnCancel")))
+				using (Ui.When<frmLicence>(f => Ui.Click(f, "btnCancel")))
 					Assert.False(Version.Check());
 				Assert.Equal(0, Settings.Secure.LicenceVersion);
 
-				using (Modal.When<frmLicence>(f => Modal.Click(f, "btnSave")))
+				using (Ui.When<frmLicence>(f => Ui.Click(f, "btnSave")))
 					Assert.True(Version.Check());
 				Assert.Equal(5, Settings.Secure.LicenceVersion);
 
 				bool shown = false;
-				using (Modal.When<frmLicence>(f => { shown = true; f.Close(); }))
+				using (Ui.When<frmLicence>(f => { shown = true; f.Close(); }))
 					Assert.True(Version.Check());
 				Assert.False(shown);
 			}
@@ -33,10 +33,10 @@ namespace Dranovio.Tests.Account
 			using (new TestData(false))
 			using (var form = new frmLicence(true))
 			{
-				Assert.Contains("not part of this source", Modal.Find<RichTextBox>(form, "rtfLicence").Text);
+				Assert.Contains("not part of this source", Ui.Find<RichTextBox>(form, "rtfLicence").Text);
 				Assert.Equal("Close", form.CancelText);
 				Assert.Equal(string.Empty, form.SaveText);
-				Assert.False(Modal.Find<Button>(form, "btnSave").Visible);
+				Assert.False(Ui.Find<Button>(form, "btnSave").Visible);
 			}
 		}
 	}

@@ -16,12 +16,12 @@ namespace Dranovio.Tests.Account
 		/// <summary>Types the login into frmLogin and presses Login; returns the refusal shown, or null when it closed OK.</summary>
 		internal static string SignIn(frmLogin login, string user, string password)
 		{
-			Modal.Find<Control>(login, "txtUsername").Text = user;
-			Modal.Find<Control>(login, "txtPassword").Text = password;
-			Modal.Click(login, "btnSave");
-			Control error = Modal.Find<Control>(login, "pnlErrorStatus");
-			Modal.Wait(() => login.DialogResult == DialogResult.OK || error.Visible);
-			return login.DialogResult == DialogResult.OK ? null : Modal.Find<Control>(login, "lblErrorMessage").Text;
+			Ui.Find<Control>(login, "txtUsername").Text = user;
+			Ui.Find<Control>(login, "txtPassword").Text = password;
+			Ui.Click(login, "btnSave");
+			Control error = Ui.Find<Control>(login, "pnlErrorStatus");
+			Ui.Wait(() => login.DialogResult == DialogResult.OK || error.Visible);
+			return login.DialogResult == DialogResult.OK ? null : Ui.Find<Control>(login, "lblErrorMessage").Text;
 		}
 
 		[Fact]
@@ -31,17 +31,17 @@ namespace Dranovio.Tests.Account
 			using (var form = new frmSubscribe())
 			{
 				form.Show();
-				Modal.Find<YesNoRadio>(form, "optExisting").Value = false;
-				Modal.Click(form, "btnNext");
-				Assert.True(Modal.Find<Control>(form, "pnlActivation").Visible);
+				Ui.Find<YesNoRadio>(form, "optExisting").Value = false;
+				Ui.Click(form, "btnNext");
+				Assert.True(Ui.Find<Control>(form, "pnlActivation").Visible);
 
-				Modal.Find<Control>(form, "txtActivationCode").Text = "ABCD-1234-EFGH";
+				Ui.Find<Control>(form, "txtActivationCode").Text = "ABCD-1234-EFGH";
 				bool refused = false;
-				using (Modal.When<ErrorDialog>(d => { refused = true; d.DialogResult = DialogResult.Cancel; }))
-					Modal.Click(form, "btnNext");
+				using (Ui.When<ErrorDialog>(d => { refused = true; d.DialogResult = DialogResult.Cancel; }))
+					Ui.Click(form, "btnNext");
 				Assert.True(refused);
-				Assert.True(Modal.Find<Control>(form, "pnlActivation").Visible);
-				Assert.False(Modal.Find<Control>(form, "pnlBusiness").Visible);
+				Assert.True(Ui.Find<Control>(form, "pnlActivation").Visible);
+				Assert.False(Ui.Find<Control>(form, "pnlBusiness").Visible);
 				form.Close();
 				Assert.False(Credentials.Load().Active);
 				Assert.False(File.Exists(Settings.Application.DbPath));
@@ -55,13 +55,13 @@ namespace Dranovio.Tests.Account
 			using (var form = new frmSubscribe())
 			{
 				form.Show();
-				Modal.Find<YesNoRadio>(form, "optExisting").Value = true;
+				Ui.Find<YesNoRadio>(form, "optExisting").Value = true;
 				string refusal = null;
-				using (Modal.When<frmLogin>(login => { refusal = SignIn(login, "farmer", "secret"); Modal.Click(login, "btnErrorCancel"); }))
-					Modal.Click(form, "btnNext");
+				using (Ui.When<frmLogin>(login => { refusal = SignIn(login, "farmer", "secret"); Ui.Click(login, "btnErrorCancel"); }))
+					Ui.Click(form, "btnNext");
 
 				Assert.StartsWith("The username or password was not accepted.", refusal);
-				Assert.True(Modal.Find<Control>(form, "pnlCustomerType").Visible);
+				Assert.True(Ui.Find<Control>(form, "pnlCustomerType").Visible);
 				Assert.Equal(DialogResult.None, form.DialogResult);
 				Assert.False(Credentials.Load().Active);
 			}
@@ -79,8 +79,8 @@ namespace Dranovio.Tests.Account
 				Assert.False(Credentials.Load().Active);
 
 				// Continue on the error panel gives the Login button back for another try
-				Modal.Click(login, "btnErrorContinue");
-				Assert.True(Modal.Find<Control>(login, "btnSave").Enabled && Modal.Find<Control>(login, "btnSave").Visible);
+				Ui.Click(login, "btnErrorContinue");
+				Assert.True(Ui.Find<Control>(login, "btnSave").Enabled && Ui.Find<Control>(login, "btnSave").Visible);
 				Assert.Null(SignIn(login, "farmer", "secret"));
 				Assert.Equal(0, login.Subscription.CheckStatus);
 				Assert.Equal(DateTime.Today.AddYears(1), login.Subscription.Expiry);

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Dranovio.Common.Restrictions;
 using Dranovio.Data;
@@ -38,7 +37,7 @@ namespace Dranovio.Tests.Account
 			Store(true);
 			ServiceStandIn.SetPaying("farmer", "secret", expiry);
 			bool shown = false;
-			using (Modal.When<frmReadOnly>(f => { shown = true; Modal.Click(f, "btnCancel"); }))
+			using (Ui.When<frmReadOnly>(f => { shown = true; Ui.Click(f, "btnCancel"); }))
 				Assert.True(Check());
 			Assert.Equal(expiry, Credentials.Load().SubscriptionExpiry);
 			return shown;
@@ -65,9 +64,9 @@ namespace Dranovio.Tests.Account
 				ServiceStandIn.SetPaying("farmer", "secret", expiry);
 				int logins = 0;
 				// 1: the stored login is refused: a cancelled login stops the start, an accepted one is stored
-				using (Modal.When<frmLogin>(l => { logins++; Modal.Click(l, "btnCancel"); }))
+				using (Ui.When<frmLogin>(l => { logins++; Ui.Click(l, "btnCancel"); }))
 					Assert.False(Check());
-				using (Modal.When<frmLogin>(l => { logins++; MembershipTests.SignIn(l, "farmer", "secret"); }))
+				using (Ui.When<frmLogin>(l => { logins++; MembershipTests.SignIn(l, "farmer", "secret"); }))
 					Assert.True(Check());
 				Assert.Equal(2, logins);
 				Assert.Equal(expiry, Credentials.Load().SubscriptionExpiry);
@@ -75,7 +74,7 @@ namespace Dranovio.Tests.Account
 
 				// 2: the service can't be reached: an active machine carries on with its cached expiry, another must log in
 				ServiceStandIn.SetSignInUnreachable();
-				using (Modal.When<frmLogin>(l => { logins++; Modal.Click(l, "btnCancel"); }))
+				using (Ui.When<frmLogin>(l => { logins++; Ui.Click(l, "btnCancel"); }))
 				{
 					Assert.True(Check());
 					Assert.Equal(2, logins);
@@ -93,9 +92,6 @@ namespace Dranovio.Tests.Account
 			Description = "Licence", Amount = 100M, Vat = 20M, Paid = paid, InvoiceType = type
 		};
 
-		static void Call(object o, string method, params object[] args) =>
-			o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
-
 		[Fact]
 		public void OutstandingInvoiceNoticePreviewsTheNewestUnpaidInvoiceAndPayReportsNoAccount()
 		{
@@ -109,15 +105,15 @@ namespace Dranovio.Tests.Account
 				{
 					main.Show();
 					PaymentDue due = main.Controls.OfType<PaymentDue>().Single();
-					Control message = Modal.Find<Control>(due, "pnlMessage"), close = Modal.Find<Control>(due, "lblErrorClose");
+					Control message = Ui.Find<Control>(due, "pnlMessage"), close = Ui.Find<Control>(due, "lblErrorClose");
 
-					Call(due, "lnkInvoice_LinkClicked", null, new Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs(null));
-					Assert.True(Modal.Wait(() => message.Visible && Application.OpenForms.OfType<Preview>().Any()));
+					Ui.Call(due, "lnkInvoice_LinkClicked", null, new Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs(null));
+					Assert.True(Ui.Wait(() => message.Visible && Application.OpenForms.OfType<Preview>().Any()));
 					Assert.Contains("INV-2", Previewing.Pages().Single());
 
-					Modal.Click(due, "btnPay");
-					Assert.True(Modal.Wait(() => close.Visible));
-					Assert.StartsWith("Account not found", Modal.Find<Control>(due, "lblStatus").Text);
+					Ui.Click(due, "btnPay");
+					Assert.True(Ui.Wait(() => close.Visible));
+					Assert.StartsWith("Account not found", Ui.Find<Control>(due, "lblStatus").Text);
 				}));
 			}
 		}

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Dranovio.Common.Update;
 using Dranovio.Data;
@@ -26,7 +25,7 @@ namespace Dranovio.Tests.Account
 				Settings.Software.UpdateServer = latest;
 				var updater = new Updater();
 				// Updater runs wyUpdate.exe beside the program: under the test host that is the test's own folder
-				var process = (Process)typeof(Updater).GetField("process", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(updater);
+				var process = Ui.Field<Process>(updater, "process");
 				process.StartInfo.FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wyUpdate.exe");
 				int code = -1;
 				updater.Add(Guid.NewGuid(), c => code = c, false);
@@ -36,15 +35,15 @@ namespace Dranovio.Tests.Account
 					File.WriteAllText(latest, version);
 					code = -1;
 					updater.Add(Guid.Empty, main.UpdateCheck, true);
-					Assert.True(Modal.Wait(() => code != -1));
+					Assert.True(Ui.Wait(() => code != -1));
 					Application.DoEvents();
 					Assert.Equal(version == "999.0" ? 2 : 0, code);
 					Assert.Equal(version == "999.0", main.Controls.OfType<UpdatePanel>().Any());
 				}
 
 				UpdatePanel panel = main.Controls.OfType<UpdatePanel>().Single();
-				Assert.Contains(Settings.Software.Product.Name, (string)Modal.Find<UltraFormattedLinkLabel>(panel, "lblHeader").Value);
-				typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Modal.Find<Label>(panel, "lblLater"), new object[] { EventArgs.Empty });
+				Assert.Contains(Settings.Software.Product.Name, (string)Ui.Find<UltraFormattedLinkLabel>(panel, "lblHeader").Value);
+				Ui.Call(Ui.Find<Label>(panel, "lblLater"), "OnClick", EventArgs.Empty);
 				Assert.Empty(main.Controls.OfType<UpdatePanel>());
 			}
 		}
@@ -58,14 +57,14 @@ namespace Dranovio.Tests.Account
 				form.Show();
 				// the folder (a Windows path) can't be opened here (no file opener either): the program says so
 				string message = null;
-				using (Modal.When<Form>(f => { message = f.Text; f.Close(); }, f => f != form))
-					form.GetType().GetMethod("lnkDebugFolder_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, new Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs(null) });
+				using (Ui.When<Form>(f => { message = f.Text; f.Close(); }, f => f != form))
+					Ui.Call(form, "lnkDebugFolder_LinkClicked", null, new Infragistics.Win.FormattedLinkLabel.LinkClickedEventArgs(null));
 				Assert.Equal("Open Folder", message);
 
-				Modal.Find<UltraTextEditor>(form, "txtUpdateServer").Text = "/srv/updates";
-				Modal.Find<UltraCheckEditor>(form, "chkDebugMode").Checked = true;
-				Modal.Click(form, "btnSave");
-				Assert.True(Modal.Wait(() => form.DialogResult == DialogResult.OK));
+				Ui.Find<UltraTextEditor>(form, "txtUpdateServer").Text = "/srv/updates";
+				Ui.Find<UltraCheckEditor>(form, "chkDebugMode").Checked = true;
+				Ui.Click(form, "btnSave");
+				Assert.True(Ui.Wait(() => form.DialogResult == DialogResult.OK));
 				Func<string, JObject> saved = name => JObject.Parse(File.ReadAllText(Path.Combine(data.Folder, "Settings", name + ".json")));
 				Assert.Equal("/srv/updates", (string)saved("Software")["UpdateServer"]);
 				Assert.True((bool)saved("Handset")["DebugMode"]);

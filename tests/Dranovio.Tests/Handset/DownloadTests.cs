@@ -14,7 +14,7 @@ namespace Dranovio.Tests.Handset
 		public void AutoDetectDownloadsTheRecordsIntoTheGrid(string handset, int type, string firmware, int rows, int batches)
 		{
 			using (new TestData())
-			using (frmDownload download = Ui.Download(handset))
+			using (frmDownload download = HandsetUi.Download(handset))
 			using (var view = new frmHandset())
 			{
 				Assert.Equal(DialogResult.OK, download.DialogResult);
@@ -23,8 +23,8 @@ namespace Dranovio.Tests.Handset
 				view.Show();
 				view.LoadData(download.Data, false);
 				Application.DoEvents();
-				Assert.Equal(rows, Ui.Get<UltraGrid>(view, "gridData").Rows.Count);
-				Assert.Equal(batches, Ui.Get<UltraGrid>(view, "gridBatch").Rows.Count);
+				Assert.Equal(rows, Ui.Field<UltraGrid>(view, "gridData").Rows.Count);
+				Assert.Equal(batches, Ui.Field<UltraGrid>(view, "gridBatch").Rows.Count);
 			}
 		}
 
@@ -36,10 +36,10 @@ namespace Dranovio.Tests.Handset
 		public void AFailedDownloadShowsWhy(string handset, string message)
 		{
 			using (new TestData())
-			using (frmDownload download = Ui.Download(handset))
+			using (frmDownload download = HandsetUi.Download(handset))
 			{
 				Assert.NotEqual(DialogResult.OK, download.DialogResult);
-				Assert.StartsWith(message, Ui.Get<Control>(download, "lblResult").Text);
+				Assert.StartsWith(message, Ui.Field<Control>(download, "lblResult").Text);
 			}
 		}
 

@@ -19,13 +19,13 @@ namespace Dranovio.Tests.Handset
 		public void FiltersBatchesRemoveRowsAndGridSetup()
 		{
 			using (new TestData())
-			using (frmDownload download = Ui.Download("--type 4 --version 1.23 --records records-t4.csv"))
+			using (frmDownload download = HandsetUi.Download("--type 4 --version 1.23 --records records-t4.csv"))
 			using (var view = new frmHandset())
 			{
 				DranovioData data = download.Data;
 				view.Show();
 				view.LoadData(data, false);
-				var grid = Ui.Get<UltraGrid>(view, "gridData");
+				var grid = Ui.Field<UltraGrid>(view, "gridData");
 				Func<string> shown = () => string.Join(",", grid.Rows.Where(r => !r.IsFilteredOut).Select(r => ((string)r.GetCellValue("Eartag")).Substring(11)));
 
 				Ui.Call(view, "ftrData_FilterChanged", null, new FilterChangeEventArgs("Eartag LIKE '*02'"));
@@ -33,26 +33,26 @@ namespace Dranovio.Tests.Handset
 				Ui.Call(view, "ftrData_FilterChanged", null, new FilterChangeEventArgs(""));
 				Assert.Equal("01,02,03", shown());
 
-				var batches = Ui.Get<UltraGrid>(view, "gridBatch");
-				Ui.ClickCell(view, "gridBatch_ClickCell", batches.Rows[2].Cells["ActiveButton"]);
+				var batches = Ui.Field<UltraGrid>(view, "gridBatch");
+				HandsetUi.ClickCell(view, "gridBatch_ClickCell", batches.Rows[2].Cells["ActiveButton"]);
 				Assert.Equal("03", shown());
-				Ui.ClickCell(view, "gridBatch_ClickCell", batches.Rows[1].Cells["ActiveButton"]);
+				HandsetUi.ClickCell(view, "gridBatch_ClickCell", batches.Rows[1].Cells["ActiveButton"]);
 				Assert.Equal("01,03", shown());
-				Ui.Tool(view, "BatchClearAll");
+				HandsetUi.Tool(view, "BatchClearAll");
 				Assert.Equal("01,02,03", shown());
 
 				grid.Rows[0].Selected = true;
 				using (new Answers(Ui.Answer(DialogResult.No)))
-					Ui.Tool(view, "RemoveRows");
+					HandsetUi.Tool(view, "RemoveRows");
 				Assert.Equal(3, data.Dranovio4.Count);
 				using (new Answers(Ui.Answer(DialogResult.Yes)))
-					Ui.Tool(view, "RemoveRows");
+					HandsetUi.Tool(view, "RemoveRows");
 				Assert.Equal(new[] { "UK12345600002", "UK12345600003" }, data.Dranovio4.Select(l => l.Eartag));
 				Assert.Equal("02,03", shown());
 
 				using (var answers = new Answers(Ui.Answer(DialogResult.Cancel)))
 				{
-					Ui.Tool(view, "GridSetup");
+					HandsetUi.Tool(view, "GridSetup");
 					Assert.StartsWith("frmSetup", answers.Shown.Single());
 				}
 			}
@@ -78,12 +78,12 @@ namespace Dranovio.Tests.Handset
 				view.SheepAdded += (s, e) => added = e.SheepEvent;
 				view.Show();
 				view.LoadData(SessionTests.Emulated(), false);
-				var grid = Ui.Get<UltraGrid>(view, "gridData");
+				var grid = Ui.Field<UltraGrid>(view, "gridData");
 				grid.Rows[1].Selected = true;
 				grid.Rows[2].Selected = true;
 
 				using (new Answers(f => { Fill(f, other.ContactId); Ui.Call(f, "OnSaveClick", EventArgs.Empty); }))
-					Ui.Tool(view, tool);
+					HandsetUi.Tool(view, tool);
 
 				Event saved = EventFactory.LoadAll().Single();
 				Assert.IsType(type, added);

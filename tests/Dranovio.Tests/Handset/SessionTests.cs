@@ -31,7 +31,7 @@ namespace Dranovio.Tests.Handset
 				view.Show();
 				view.LoadData(Emulated(), false);
 				bool refused = false;
-				using (var answers = new Answers(f => { Ui.SaveAs("bad/name")(f); refused = f.Visible && f.DialogResult == DialogResult.None; Ui.SaveAs("Lambs")(f); }, f => f.Close(), Ui.Answer(DialogResult.OK)))
+				using (var answers = new Answers(f => { HandsetUi.SaveAs("bad/name")(f); refused = f.Visible && f.DialogResult == DialogResult.None; HandsetUi.SaveAs("Lambs")(f); }, f => f.Close(), Ui.Answer(DialogResult.OK)))
 				{
 					view.Save();
 					Assert.Equal(0, answers.Left);
@@ -41,7 +41,7 @@ namespace Dranovio.Tests.Handset
 				Assert.Equal(20, DranovioData.Load("Lambs").Dranovio4.Count);
 
 				view.LoadData(Emulated(), false);
-				using (var answers = new Answers(Ui.Answer(DialogResult.Yes), Ui.SaveAs("Closed")))
+				using (var answers = new Answers(Ui.Answer(DialogResult.Yes), HandsetUi.SaveAs("Closed")))
 				{
 					view.Close();
 					Assert.Contains(answers.Shown, s => s.Contains("You have not saved"));
@@ -62,24 +62,24 @@ namespace Dranovio.Tests.Handset
 				using (var load = new frmLoad())
 				{
 					load.Show();
-					var grid = Ui.Get<UltraGrid>(load, "batchgrid");
+					var grid = Ui.Field<UltraGrid>(load, "batchgrid");
 					Func<string, UltraGridRow> row = name => grid.Rows.First(r => (string)r.GetCellValue("Filename") == name);
 					row("One").Selected = true;
 					bool refused = false;
-					using (new Answers(f => { Ui.SaveAs("Two")(f); refused = f.Visible; Ui.SaveAs("Renamed")(f); }, f => f.Close()))
-						Ui.ClickCell(load, "batchgrid_ClickCell", row("One").Cells["Edit"]);
+					using (new Answers(f => { HandsetUi.SaveAs("Two")(f); refused = f.Visible; HandsetUi.SaveAs("Renamed")(f); }, f => f.Close()))
+						HandsetUi.ClickCell(load, "batchgrid_ClickCell", row("One").Cells["Edit"]);
 					Assert.True(refused);
 					Assert.True(File.Exists(Path.Combine(folder, "Renamed.json")));
 					Assert.False(File.Exists(Path.Combine(folder, "One.json")));
 
 					using (var answers = new Answers(Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK)))
-						Ui.ClickCell(load, "batchgrid_ClickCell", row("Renamed").Cells["Remove"]);
+						HandsetUi.ClickCell(load, "batchgrid_ClickCell", row("Renamed").Cells["Remove"]);
 					Assert.False(File.Exists(Path.Combine(folder, "Renamed.json")));
 					Assert.Equal(1, grid.Rows.Count);
 
 					grid.Selected.Rows.Clear();
 					row("Two").Selected = true;
-					Ui.Tool(load, "LoadSession");
+					HandsetUi.Tool(load, "LoadSession");
 					Assert.Equal(DialogResult.OK, load.DialogResult);
 					Assert.Equal("Two", load.Filename);
 				}

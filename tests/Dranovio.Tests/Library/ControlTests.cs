@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win;
 using ValraLin.Controls.NumberEditors;
@@ -8,6 +7,7 @@ using ValraLin.Dialogs;
 using ValraLin.Grid.DataFilters;
 using Xunit;
 using static Dranovio.Tests.Library.DialogTests;
+using static Dranovio.Tests.Ui;
 
 namespace Dranovio.Tests.Library
 {
@@ -15,7 +15,7 @@ namespace Dranovio.Tests.Library
 	{
 		static object Convert(IEditorDataFilter filter, ConversionDirection direction, object value)
 		{
-			var args = (EditorDataFilterConvertArgs)Activator.CreateInstance(typeof(EditorDataFilterConvertArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { direction, value }, null);
+			var args = Make<EditorDataFilterConvertArgs>(direction, value);
 			return filter.Convert(args);
 		}
 
@@ -42,8 +42,7 @@ namespace Dranovio.Tests.Library
 			Assert.Equal("-", Convert(month, ConversionDirection.DisplayToSource, Constants.BLANK_DATE));
 		}
 
-		static void KeyUp(Control c, Keys key) =>
-			typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(key) });
+		static void KeyUp(Control c, Keys key) => Call(c, "OnKeyUp", new KeyEventArgs(key));
 
 		[Fact]
 		public void PriceEditorSwitchesBetweenEachAndTotalAndTakesTheCalculatorsResult()
@@ -66,8 +65,8 @@ namespace Dranovio.Tests.Library
 				Assert.Equal(2.50m, price.GetPerUnit(4));
 				Assert.True(toggled > 0 && changed > 0);
 
-				WhenOpen<Calculator>(c => { c.Controls[c.Controls.Count - 1].Text = "2.5 * 3 + 0.125"; c.AcceptButton.PerformClick(); });
-				KeyUp(box, Keys.C);
+				using (When<Calculator>(c => { c.Controls[c.Controls.Count - 1].Text = "2.5 * 3 + 0.125"; c.AcceptButton.PerformClick(); }, ticks: Bound))
+					KeyUp(box, Keys.C);
 				Assert.Equal(7.62m, price.GetValue());
 			}
 		}

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using ValraLin.Data;
 using ValraLin.Data.Binding;
 using Xunit;
-using static Dranovio.Tests.Library.DialogTests;
+using static Dranovio.Tests.Ui;
 
 namespace Dranovio.Tests.Library
 {
@@ -32,8 +32,7 @@ namespace Dranovio.Tests.Library
 				Find<Control>(form, "txtHoldingNumber").Text = number;
 				Find<Button>(form, "btnSave").PerformClick();
 				var error = Find<Control>(form, "pnlErrorStatus");
-				for (var until = DateTime.Now.AddSeconds(20); form.DialogResult != DialogResult.OK && !error.Visible && DateTime.Now < until;)
-					Application.DoEvents();
+				Wait(() => form.DialogResult == DialogResult.OK || error.Visible);
 				return form.DialogResult == DialogResult.OK;
 			}
 		}

@@ -6,6 +6,7 @@ using ValraLin.Data;
 using ValraLin.Search;
 using ValraLin.Search.Panels;
 using Xunit;
+using static Dranovio.Tests.Ui;
 
 namespace Dranovio.Tests.Library
 {
@@ -28,8 +29,6 @@ namespace Dranovio.Tests.Library
 					{ "Animal", new List<IConditionPanel> { Tag } }, { "Weight", new List<IConditionPanel> { Kg } } };
 			}
 		}
-
-		static T Find<T>(Control parent, string name) where T : Control { var f = parent.Controls.Find(name, true); Assert.True(f.Length == 1, name); return (T)f[0]; }
 
 		[Fact]
 		public void CheckCountsTheRowsThatMatchEveryConditionAcrossTheJoin()

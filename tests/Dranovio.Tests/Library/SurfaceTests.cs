@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin.Controls;
@@ -14,13 +13,13 @@ using ValraLin.Grid.MiniLayout;
 using ValraLin.Tiler;
 using Xunit;
 using static Dranovio.Tests.Library.DialogTests;
+using static Dranovio.Tests.Ui;
 
 namespace Dranovio.Tests.Library
 {
 	public class SurfaceTests
 	{
-		static void Raise(Control c, string method, EventArgs e) =>
-			typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
+		static void Raise(Control c, string method, EventArgs e) => Call(c, method, e);
 
 		class Home : TileForm
 		{
@@ -129,13 +128,13 @@ namespace Dranovio.Tests.Library
 				}
 #pragma warning restore 618
 				var grid = Make();
-				WhenOpen<frmSetup>(f => {
+				using (When<frmSetup>(f => {
 					var list = f.Controls.OfType<CheckedListBox>().Single();
 					list.SetItemChecked(0, false);
 					list.SetItemChecked(1, false);
 					f.AcceptButton.PerformClick();
-				});
-				grid.Setup();
+				}, ticks: Bound))
+					grid.Setup();
 				Assert.Equal(new[] { false, true, false }, grid.Columns.Select(c => c.IsHidden));
 				Assert.Equal(180, grid.Width);
 				grid.SaveLayout();

@@ -1,15 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Xunit;
+using static Dranovio.Tests.Ui;
 
 namespace Dranovio.Tests.Program
 {
-	/// <summary>Answers the program's modal windows from a timer, in the order they come up.</summary>
+	/// <summary>Answers the program's modal windows from a timer, in the order they come up (beyond <see cref="Ui"/>: answers that may wait for a later tick, and the main window's menus and grids).</summary>
 	internal static class Dialogs
 	{
 		/// <summary>Runs open; each answer gets the newest modal window and returns false to wait for another.</summary>
@@ -53,34 +53,11 @@ namespace Dranovio.Tests.Program
 		public static void Tool(object form, string manager, string key)
 		{
 			var m = Field<UltraToolbarsManager>(form, manager);
-			typeof(UltraToolbarsManager).GetMethod("Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m, new object[] { m.Tools[key] });
+			Call(m, "Click", m.Tools[key]);
 		}
 
 		/// <summary>Double-clicks a row of the grid.</summary>
-		public static void DoubleClick(UltraGrid grid, int row)
-		{
-			var view = grid.Controls.OfType<DataGridView>().Single();
-			typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, row) });
-		}
-
-		/// <summary>A private or protected field, looked up through the base types.</summary>
-		public static T Field<T>(object o, string name)
-		{
-			for (Type t = o.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-				if (f != null) return (T)f.GetValue(o);
-			}
-			throw new MissingFieldException(name);
-		}
-
-		public static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-
-		/// <summary>Lets the message loop run until the condition holds (or 20 s pass).</summary>
-		public static void Wait(Func<bool> until)
-		{
-			for (DateTime end = DateTime.Now.AddSeconds(20); !until() && DateTime.Now < end; System.Threading.Thread.Sleep(20))
-				Application.DoEvents();
-		}
+		public static void DoubleClick(UltraGrid grid, int row) =>
+			Call(grid.Controls.OfType<DataGridView>().Single(), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, row));
 	}
 }

@@ -7,6 +7,7 @@ using Dranovio.Sheep.EventItems;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 using static Dranovio.Tests.Program.Dialogs;
+using static Dranovio.Tests.Ui;
 
 namespace Dranovio.Tests.Program
 {
@@ -124,7 +125,7 @@ namespace Dranovio.Tests.Program
 						grid.Selected.Rows.Clear();
 						grid.Rows[row].Selected = true;
 						// a right click on the grid prepares the menu
-						form.GetType().GetMethod("ContextMenuPrep", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+						Call(form, "ContextMenuPrep");
 						Assert.Equal(row == 3, tools["PrintAml1"].SharedProps.Enabled);
 					}
 					string opened = null;

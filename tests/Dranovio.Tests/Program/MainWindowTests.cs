@@ -15,14 +15,12 @@ using Infragistics.Win.FormattedLinkLabel;
 using ValraLin.Forms;
 using Xunit;
 using static Dranovio.Tests.Program.Dialogs;
+using static Dranovio.Tests.Ui;
 
 namespace Dranovio.Tests.Program
 {
 	public class MainWindowTests
 	{
-		static object Call(object o, string method, params object[] args) =>
-			o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
-
 		/// <summary>The main window as Preparation leaves it once the start's checks have passed.</summary>
 		static frmDranovio MainWindow()
 		{

@@ -6,13 +6,12 @@ using Dranovio.Contacts.HoldingItems;
 using Dranovio.Contacts.PersonItems;
 using Dranovio.Data.Contacts;
 using Dranovio.Data.Sheep;
-using Dranovio.Tests.Handset;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using ValraLin.Controls.Editors;
 using ValraLin.Data.Binding;
 using Xunit;
-using static Dranovio.Tests.Account.Modal;
+using static Dranovio.Tests.Ui;
 using static Dranovio.Tests.Records.EventFormsTests;
 
 namespace Dranovio.Tests.Records
@@ -46,8 +45,8 @@ namespace Dranovio.Tests.Records
 				using (var form = new frmPerson(true))
 				{
 					form.Show();
-					var persons = Ui.Get<BindingListView<Person>>(form, "persons");
-					var grid = Ui.Get<UltraGrid>(form, "gridPerson");
+					var persons = Ui.Field<BindingListView<Person>>(form, "persons");
+					var grid = Ui.Field<UltraGrid>(form, "gridPerson");
 					Assert.Equal("Used Mart", grid.Rows.Single().Cells["ContactName"].Text);
 
 					Drive(() => Click(form, "btnAdd"), f =>
@@ -86,8 +85,8 @@ namespace Dranovio.Tests.Records
 				using (var form = new frmHolding())
 				{
 					form.Show();
-					var holdings = Ui.Get<BindingListView<Holding>>(form, "holdings");
-					var grid = Ui.Get<UltraGrid>(form, "gridHolding");
+					var holdings = Ui.Field<BindingListView<Holding>>(form, "holdings");
+					var grid = Ui.Field<UltraGrid>(form, "gridHolding");
 					Assert.Equal("12/345/6789", grid.Rows.Single().Cells["FormattedHoldingNumber"].Text);
 					Assert.Contains("You must have at least one holding", Call(form, "DeleteHolding", holdings.Single(), DialogResult.OK).Single());
 

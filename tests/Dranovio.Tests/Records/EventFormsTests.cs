@@ -13,7 +13,6 @@ using Dranovio.Sheep.MovementOffItems;
 using Dranovio.Sheep.MovementOnItems;
 using Dranovio.Sheep.ReplacementItems;
 using Dranovio.Sheep.TaggingItems;
-using Dranovio.Tests.Handset;
 using Infragistics.Win.UltraWinEditors;
 using ValraLin.Controls.DropDowns;
 using ValraLin.Controls.Editors;
@@ -21,7 +20,7 @@ using ValraLin.Controls.NumberEditors;
 using ValraLin.Forms;
 using ValraLin.Panels;
 using Xunit;
-using static Dranovio.Tests.Account.Modal;
+using static Dranovio.Tests.Ui;
 
 namespace Dranovio.Tests.Records
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GrapeCity.ActiveReports.Document;
 using ValraLin.Print;
@@ -9,7 +8,7 @@ using Xunit;
 
 namespace Dranovio.Tests.Reports
 {
-	/// <summary>Drives the program's modal dialogs from a timer and reads what the preview laid out.</summary>
+	/// <summary>Answers the report dialogs (a button chosen on each tick, clicked after the tick) and reads what the preview laid out; the rest is <see cref="Ui"/>.</summary>
 	internal static class Previewing
 	{
 		/// <summary>Runs open; the modal dialog that comes up gets act (e.g. ticks) and then its button named button is clicked.</summary>
@@ -46,13 +45,12 @@ namespace Dranovio.Tests.Reports
 		public static Preview Open()
 		{
 			Preview p = Application.OpenForms.OfType<Preview>().Last();
-			var error = typeof(Preview).GetField("_error", BindingFlags.NonPublic | BindingFlags.Instance);
-			for (DateTime end = DateTime.Now.AddSeconds(60); Viewer(p).Document.Pages.Count == 0 && DateTime.Now < end; )
+			Ui.Wait(() =>
 			{
-				Assert.Null(error.GetValue(p));
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(20);
-			}
+				if (Viewer(p).Document.Pages.Count > 0) return true;
+				Assert.Null(Ui.Field<object>(p, "_error"));
+				return false;
+			}, 60);
 			return p;
 		}
 
@@ -60,7 +58,7 @@ namespace Dranovio.Tests.Reports
 		public static void Click(Preview p, string item)
 		{
 			ToolStrip strip = Viewer(p).Toolbar.ToolStrip;
-			typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(strip.Items[item]) });
+			Ui.Call(strip, "OnItemClicked", new ToolStripItemClickedEventArgs(strip.Items[item]));
 		}
 
 		public static GrapeCity.ActiveReports.Viewer.Win.Viewer Viewer(Preview p) =>
