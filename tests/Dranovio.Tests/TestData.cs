@@ -52,6 +52,9 @@ namespace Dranovio.Tests
 		{
 			watchdog.Dispose();
 			Application.ThreadException -= OnUiFault;
+			// Windows left to the finalizer crash Mono's X11 driver when the test process ends.
+			foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+				form.Dispose();
 			ServiceStandIn.Reset();
 			try { Directory.Delete(Folder, true); } catch (IOException) { }
 			if (uiFault != null)
