@@ -200,6 +200,7 @@ namespace Dranovio.Reports.Invoicing
                 Fields["Description"].Value = DateTool.MonthToString(line.Charge.DueDate.Month) + " " + line.Charge.DueDate.Year;
                 Fields["Amount"].Value = line.Charge.Amount;
                 Fields["VatRate"].Value = line.Charge.VatRate.ToString("#0.0") + "%";
+                Fields["VAT"].Value = vatAmount;
                 Fields["Total"].Value = line.Charge.Amount + vatAmount;
             }
 
@@ -1029,6 +1030,9 @@ namespace Dranovio.Reports.Invoicing
             this.txtTotal.Name = "txtTotal";
             this.txtTotal.OutputFormat = resources.GetString("txtTotal.OutputFormat");
             this.txtTotal.Style = "font-size: 11pt; font-weight: bold; text-align: right; vertical-align: middle; ddo-char-set: 1";
+            this.txtTotal.SummaryGroup = "groupHeader1";
+            this.txtTotal.SummaryRunning = SummaryRunning.Group;
+            this.txtTotal.SummaryType = SummaryType.SubTotal;
             this.txtTotal.Text = "textBox1";
             this.txtTotal.Top = 0.5F;
             this.txtTotal.Width = 1F;
@@ -1193,6 +1197,9 @@ namespace Dranovio.Reports.Invoicing
             this.txtVat.Name = "txtVat";
             this.txtVat.OutputFormat = resources.GetString("txtVat.OutputFormat");
             this.txtVat.Style = "font-size: 11pt; font-weight: normal; text-align: right; vertical-align: middle; ddo-char-set: 1";
+            this.txtVat.SummaryGroup = "groupHeader1";
+            this.txtVat.SummaryRunning = SummaryRunning.Group;
+            this.txtVat.SummaryType = SummaryType.SubTotal;
             this.txtVat.Text = "textBox1";
             this.txtVat.Top = 0.25F;
             this.txtVat.Width = 1F;

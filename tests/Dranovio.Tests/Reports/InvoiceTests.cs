@@ -39,11 +39,11 @@ namespace Dranovio.Tests.Reports
 				Create.Invoicing(new FmInvoice
 				{
 					InvoiceId = 8, InvoiceNumber = "INV-0043", InvoiceType = InvoiceType.SubscriptionInvoice, Description = "Monthly subscription",
-					Charges = new[] { new FmCharge { Amount = 10M, VatRate = 20M, DueDate = new DateTime(2024, 1, 1) }, new FmCharge { Amount = 15M, VatRate = 20M, DueDate = new DateTime(2024, 2, 1) } }
+					Charges = new[] { new FmCharge { Amount = 10M, VatRate = 20M, DueDate = new DateTime(2024, 1, 1) }, new FmCharge { Amount = 15M, VatRate = 20M, DueDate = new DateTime(2024, 2, 1) }, new FmCharge { Amount = 10.94M, VatRate = 20M, DueDate = new DateTime(2024, 3, 1) } }
 				});
 				var page = Assert.Single(Previewing.Pages());
-				Assert.Equal(new[] { "-", "20.0%", "January 2024", "£10.00", "20.0%", "February 2024", "£15.00" }, page.Skip(Array.IndexOf(page, "Monthly subscription") + 1).Take(7));
-				Assert.Contains("£25.00", page);
+				Assert.Equal(new[] { "-", "20.0%", "January 2024", "£10.00", "20.0%", "February 2024", "£15.00", "20.0%", "March 2024", "£10.94", "", "£7.19", "£35.94", "VAT", "Subtotal", "Total Amount Due", "£43.13" },
+					page.Skip(Array.IndexOf(page, "Monthly subscription") + 1).Take(17));
 			}
 		}
 	}
