@@ -778,7 +778,7 @@ namespace ValraLin.Forms
         {
             // Shows the visible and total counts; for example, heading "Orders " with 12 of 40
             // rows gives "Orders (12 of 40)".
-            mainheader.Text = heading + "(" + mList.Count + " of " + mSource.Count + ")";
+            mainheader.Text = heading + "(" + mList.Count + " of " + mSource.Count(i => !i.IsDeleted) + ")";
             // The batch header is refreshed only once a batch view exists.
             if (bList != null)
             {

@@ -107,6 +107,7 @@ namespace Dranovio.Tests.Program
 					Answer(() => Tool(form, "Toolbars", "DeleteItem"), Click("Yes"), Click("OK"));
 					Assert.Equal(4, EventFactory.LoadAll().Count);
 					Assert.Equal(4, grid.Rows.Count);
+					Assert.Equal("All Events (4 of 4)", Header(form));
 				}
 			}
 		}
