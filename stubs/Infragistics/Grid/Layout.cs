@@ -57,7 +57,7 @@ namespace Infragistics.Win.UltraWinGrid
 		public UltraGridLayout Layout { get; }
 		public ColumnsCollection Columns { get; }
 		public UltraGridOverride Override { get; }
-		public ColumnFiltersCollection ColumnFilters { get; }
+		public ColumnFiltersCollection ColumnFilters { get; internal set; }
 		public SortedColumnsCollection SortedColumns { get; }
 		public bool ColHeadersVisible { get => headers; set { headers = value; Grid?.ApplyOverrides(); } }
 		public int RowSelectorWidthResolved => Grid != null && Grid.View.RowHeadersVisible ? Grid.View.RowHeadersWidth : 0;

@@ -203,6 +203,7 @@ namespace Infragistics.Win.UltraWinGrid
 			if (bindingList != null) bindingList.ListChanged += OnListChanged;
 			var band = Band;
 			foreach (var c in band.Columns.Items.Where(c => c.Property != null).ToList()) band.Columns.Remove(c);
+			band.ColumnFilters = new ColumnFiltersCollection(band); // the old source's column filters go with its columns
 			int pos = 0;
 			if (src != null)
 				foreach (PropertyDescriptor p in ItemProperties(src))

@@ -14,7 +14,7 @@ namespace Dranovio.Tests.Handset
 {
 	public class HandsetViewTests
 	{
-		/// <summary>C1 to C4 on a T4 download: filter, filter by batch, remove rows, grid setup.</summary>
+		/// <summary>C1 to C4 on a T4 download: filter, filter by batch, remove rows, new data, grid setup.</summary>
 		[Fact]
 		public void FiltersBatchesRemoveRowsAndGridSetup()
 		{
@@ -49,6 +49,14 @@ namespace Dranovio.Tests.Handset
 					HandsetUi.Tool(view, "RemoveRows");
 				Assert.Equal(new[] { "UK12345600002", "UK12345600003" }, data.Dranovio4.Select(l => l.Eartag));
 				Assert.Equal("02,03", shown());
+
+				// New data (the session again, then a T2 one) starts with no batch ticked and none of the old data's column filters
+				HandsetUi.ClickCell(view, "gridBatch_ClickCell", batches.Rows[2].Cells["ActiveButton"]);
+				view.LoadData(data, false);
+				Assert.Equal("02,03", shown());
+				HandsetUi.ClickCell(view, "gridBatch_ClickCell", batches.Rows[1].Cells["ActiveButton"]);
+				view.LoadData(new DranovioData { Handset = 2, Dranovio2 = { new DranovioLine2 { Eartag = "UK12345600011" }, new DranovioLine2 { Eartag = "UK12345600012" } } }, false);
+				Assert.Equal("11,12", shown());
 
 				using (var answers = new Answers(Ui.Answer(DialogResult.Cancel)))
 				{
