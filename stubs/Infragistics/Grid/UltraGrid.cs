@@ -43,7 +43,14 @@ namespace Infragistics.Win.UltraWinGrid
 			View.CellValuePushed += (s, e) => { var r = RowAt(e.RowIndex); if (r != null) PushFromView(r, Col(e.ColumnIndex), e.Value); };
 			View.CellFormatting += OnCellFormatting;
 			View.CellPainting += OnCellPainting;
-			View.CellClick += (s, e) => { var r = RowAt(e.RowIndex); if (r != null && e.ColumnIndex >= 0) ClickCell?.Invoke(this, new ClickCellEventArgs(r.Cells[Col(e.ColumnIndex)])); };
+			View.CellClick += (s, e) =>
+			{
+				var r = RowAt(e.RowIndex);
+				if (r == null || e.ColumnIndex < 0) return;
+				// Mono raises CellClick before the click selects: under row-select a plain click selects the clicked row first.
+				if (View.SelectionMode == DataGridViewSelectionMode.FullRowSelect && ModifierKeys == Keys.None && !(r.Selected && Selected.Rows.Count == 1)) { Selected.Rows.Items = new List<UltraGridRow> { r }; PushSelection(); }
+				ClickCell?.Invoke(this, new ClickCellEventArgs(r.Cells[Col(e.ColumnIndex)]));
+			};
 			View.CellDoubleClick += (s, e) => { var r = RowAt(e.RowIndex); if (r != null) DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(r)); };
 			View.ColumnHeaderMouseClick += OnHeaderClick;
 			View.SelectionChanged += (s, e) => PullSelection();
@@ -722,5 +729,8 @@ namespace Infragistics.Win.UltraWinGrid
 		// A right click leaves the selection alone (the screens select the row under the pointer themselves on MouseUp).
 		protected override void OnMouseDown(MouseEventArgs e) { if (e.Button == MouseButtons.Right) grid.ViewRightMouseDown(e); else base.OnMouseDown(e); }
 		protected override void OnKeyDown(KeyEventArgs e) { grid.ViewKeyDown(e); if (!e.Handled) base.OnKeyDown(e); }
+		// Under row-select a click selects; it does not start an edit (Mono begins one on a click on the current cell).
+		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick) =>
+			base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick && SelectionMode != DataGridViewSelectionMode.FullRowSelect);
 	}
 }

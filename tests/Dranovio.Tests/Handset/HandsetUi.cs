@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Dranovio.Handset;
@@ -17,6 +19,15 @@ namespace Dranovio.Tests.Handset
 
 		public static void ClickCell(Form form, string handler, UltraGridCell cell) =>
 			Ui.Call(form, handler, null, Ui.Make<ClickCellEventArgs>(cell));
+
+		/// <summary>Presses the mouse on the cell in the grid's view, as a click does; returns the view.</summary>
+		public static DataGridView Press(UltraGrid grid, UltraGridCell cell)
+		{
+			DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+			Rectangle r = view.GetCellDisplayRectangle(view.Columns[cell.Column.Key].Index, cell.Row.Index, false);
+			Ui.Call(view, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0));
+			return view;
+		}
 
 		/// <summary>Types the name into frmSave and saves.</summary>
 		public static Action<Form> SaveAs(string name) => f => { Ui.Field<Control>(f, "txtName").Text = name; Ui.Call(f, "OnSaveClick", EventArgs.Empty); };

@@ -64,10 +64,11 @@ namespace Dranovio.Tests.Handset
 					load.Show();
 					var grid = Ui.Field<UltraGrid>(load, "batchgrid");
 					Func<string, UltraGridRow> row = name => grid.Rows.First(r => (string)r.GetCellValue("Filename") == name);
-					row("One").Selected = true;
+					// Edit renames the session clicked, not the one selected before
+					row("Two").Selected = true;
 					bool refused = false;
-					using (new Answers(f => { HandsetUi.SaveAs("Two")(f); refused = f.Visible; HandsetUi.SaveAs("Renamed")(f); }, f => f.Close()))
-						HandsetUi.ClickCell(load, "batchgrid_ClickCell", row("One").Cells["Edit"]);
+					using (new Answers(f => { HandsetUi.SaveAs("Two")(f); refused = !((frmSave)f).IsSaving; HandsetUi.SaveAs("Renamed")(f); }, f => f.Close()))
+						HandsetUi.Press(grid, row("One").Cells["Edit"]);
 					Assert.True(refused);
 					Assert.True(File.Exists(Path.Combine(folder, "Renamed.json")));
 					Assert.False(File.Exists(Path.Combine(folder, "One.json")));
@@ -77,11 +78,15 @@ namespace Dranovio.Tests.Handset
 					Assert.False(File.Exists(Path.Combine(folder, "Renamed.json")));
 					Assert.Equal(1, grid.Rows.Count);
 
-					grid.Selected.Rows.Clear();
-					row("Two").Selected = true;
-					HandsetUi.Tool(load, "LoadSession");
+					// A double-click on the selected session opens it: its first click starts no edit, which would take the second
+					HandsetUi.Press(grid, row("Two").Cells["Filename"]);
+					Assert.False(HandsetUi.Press(grid, row("Two").Cells["Filename"]).IsCurrentCellInEditMode);
+					Program.Dialogs.DoubleClick(grid, 0);
 					Assert.Equal(DialogResult.OK, load.DialogResult);
 					Assert.Equal("Two", load.Filename);
+					load.DialogResult = DialogResult.None;
+					HandsetUi.Tool(load, "LoadSession");
+					Assert.Equal(DialogResult.OK, load.DialogResult);
 				}
 			}
 		}
