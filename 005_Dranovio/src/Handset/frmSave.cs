@@ -60,7 +60,7 @@ namespace Dranovio.Handset
 				this.AddError(-1, new ValidationItem("Please enter a session name"), this.txtName, this.lblName);
 			else if (name.EndsWith(".") || name.IndexOfAny(Path.GetInvalidFileNameChars().Concat("\\/:*?\"<>|").ToArray()) >= 0 || Regex.IsMatch(name, @"^(CON|PRN|AUX|NUL|COM\d|LPT\d)(\.|$)", RegexOptions.IgnoreCase))
 				this.AddError(-1, new ValidationItem("A session name cannot contain \\ / : * ? \" < > |"), this.txtName, this.lblName);
-			else if (this.currentName != null && !string.Equals(name, this.currentName, StringComparison.OrdinalIgnoreCase) && File.Exists(Path.Combine(Constants.UserDataFolder, "Data", name + ".json")))
+			else if (!string.Equals(name, this.currentName, StringComparison.OrdinalIgnoreCase) && File.Exists(Path.Combine(Constants.UserDataFolder, "Data", name + ".json")))
 				this.AddError(-1, new ValidationItem("A session with this name already exists"), this.txtName, this.lblName);
 		}
 

@@ -21,7 +21,7 @@ namespace Dranovio.Tests.Handset
 			}
 		}
 
-		/// <summary>B8 and B9: Save asks for a name (refusing one that can't be a file name); closing with unsaved data offers to save it.</summary>
+		/// <summary>B8 and B9: Save asks for a name (refusing one that can't be a file name, or a saved session's); closing with unsaved data offers to save it.</summary>
 		[Fact]
 		public void SaveAndTheUnsavedDataPromptWriteTheSession()
 		{
@@ -31,7 +31,7 @@ namespace Dranovio.Tests.Handset
 				view.Show();
 				view.LoadData(Emulated(), false);
 				bool refused = false;
-				using (var answers = new Answers(f => { HandsetUi.SaveAs("bad/name")(f); refused = f.Visible && f.DialogResult == DialogResult.None; HandsetUi.SaveAs("Lambs")(f); }, f => f.Close(), Ui.Answer(DialogResult.OK)))
+				using (var answers = new Answers(f => { HandsetUi.SaveAs("bad/name")(f); refused = !((frmSave)f).IsSaving; HandsetUi.SaveAs("Lambs")(f); }, f => f.Close(), Ui.Answer(DialogResult.OK)))
 				{
 					view.Save();
 					Assert.Equal(0, answers.Left);
@@ -41,10 +41,13 @@ namespace Dranovio.Tests.Handset
 				Assert.Equal(20, DranovioData.Load("Lambs").Dranovio4.Count);
 
 				view.LoadData(Emulated(), false);
-				using (var answers = new Answers(Ui.Answer(DialogResult.Yes), HandsetUi.SaveAs("Closed")))
+				// a new save refuses the name of a saved session
+				refused = false;
+				using (var answers = new Answers(Ui.Answer(DialogResult.Yes), f => { HandsetUi.SaveAs("Lambs")(f); refused = !((frmSave)f).IsSaving; HandsetUi.SaveAs("Closed")(f); }))
 				{
 					view.Close();
 					Assert.Contains(answers.Shown, s => s.Contains("You have not saved"));
+					Assert.True(refused);
 				}
 				Assert.True(File.Exists(Path.Combine(data.Folder, "Data", "Closed.json")));
 			}
