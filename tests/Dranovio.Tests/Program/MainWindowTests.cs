@@ -115,15 +115,13 @@ namespace Dranovio.Tests.Program
 				var bounds = (System.Drawing.Rectangle)run.GetType().GetField("Bounds").GetValue(run);
 				// Update: the download from the vendor's host (not reached here) fails and the form offers Close
 				string opened = null;
-				bool started = false;
+				bool started = false, shown = false;
 				Answer(() => Call(link, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, bounds.X + 2, bounds.Y + 2, 0)), f =>
 				{
 					opened = f.GetType().Name;
 					if (!started) started = Click("btnSave")(f);
-					if (!Click("btnErrorContinue")(f)) return false;
-					// the failed download leaves no Close button (frmFirmware sets it only after the update step): the window's own close
-					f.Close();
-					return true;
+					if (!shown) shown = Click("btnErrorContinue")(f);
+					return shown && Click("Close")(f);
 				});
 				Assert.Equal("frmFirmware", opened);
 			}
