@@ -21,7 +21,7 @@ namespace Dranovio.Tests.Handset
 			}
 		}
 
-		/// <summary>B8 and B9: Save asks for a name (refusing one that can't be a file name); closing with unsaved data offers to save it.</summary>
+		/// <summary>B8 and B9: Save asks for a name (refusing one that can't be a file name, or a saved session's); closing with unsaved data offers to save it.</summary>
 		[Fact]
 		public void SaveAndTheUnsavedDataPromptWriteTheSession()
 		{
@@ -31,7 +31,7 @@ namespace Dranovio.Tests.Handset
 				view.Show();
 				view.LoadData(Emulated(), false);
 				bool refused = false;
-				using (var answers = new Answers(f => { HandsetUi.SaveAs("bad/name")(f); refused = f.Visible && f.DialogResult == DialogResult.None; HandsetUi.SaveAs("Lambs")(f); }, f => f.Close(), Ui.Answer(DialogResult.OK)))
+				using (var answers = new Answers(f => { HandsetUi.SaveAs("bad/name")(f); refused = !((frmSave)f).IsSaving; HandsetUi.SaveAs("Lambs")(f); }, f => f.Close(), Ui.Answer(DialogResult.OK)))
 				{
 					view.Save();
 					Assert.Equal(0, answers.Left);
@@ -41,10 +41,13 @@ namespace Dranovio.Tests.Handset
 				Assert.Equal(20, DranovioData.Load("Lambs").Dranovio4.Count);
 
 				view.LoadData(Emulated(), false);
-				using (var answers = new Answers(Ui.Answer(DialogResult.Yes), HandsetUi.SaveAs("Closed")))
+				// a new save refuses the name of a saved session
+				refused = false;
+				using (var answers = new Answers(Ui.Answer(DialogResult.Yes), f => { HandsetUi.SaveAs("Lambs")(f); refused = !((frmSave)f).IsSaving; HandsetUi.SaveAs("Closed")(f); }))
 				{
 					view.Close();
 					Assert.Contains(answers.Shown, s => s.Contains("You have not saved"));
+					Assert.True(refused);
 				}
 				Assert.True(File.Exists(Path.Combine(data.Folder, "Data", "Closed.json")));
 			}
@@ -64,10 +67,11 @@ namespace Dranovio.Tests.Handset
 					load.Show();
 					var grid = Ui.Field<UltraGrid>(load, "batchgrid");
 					Func<string, UltraGridRow> row = name => grid.Rows.First(r => (string)r.GetCellValue("Filename") == name);
-					row("One").Selected = true;
+					// Edit renames the session clicked, not the one selected before
+					row("Two").Selected = true;
 					bool refused = false;
-					using (new Answers(f => { HandsetUi.SaveAs("Two")(f); refused = f.Visible; HandsetUi.SaveAs("Renamed")(f); }, f => f.Close()))
-						HandsetUi.ClickCell(load, "batchgrid_ClickCell", row("One").Cells["Edit"]);
+					using (new Answers(f => { HandsetUi.SaveAs("Two")(f); refused = !((frmSave)f).IsSaving; HandsetUi.SaveAs("Renamed")(f); }, f => f.Close()))
+						HandsetUi.Press(grid, row("One").Cells["Edit"]);
 					Assert.True(refused);
 					Assert.True(File.Exists(Path.Combine(folder, "Renamed.json")));
 					Assert.False(File.Exists(Path.Combine(folder, "One.json")));
@@ -77,11 +81,15 @@ namespace Dranovio.Tests.Handset
 					Assert.False(File.Exists(Path.Combine(folder, "Renamed.json")));
 					Assert.Equal(1, grid.Rows.Count);
 
-					grid.Selected.Rows.Clear();
-					row("Two").Selected = true;
-					HandsetUi.Tool(load, "LoadSession");
+					// A double-click on the selected session opens it: its first click starts no edit, which would take the second
+					HandsetUi.Press(grid, row("Two").Cells["Filename"]);
+					Assert.False(HandsetUi.Press(grid, row("Two").Cells["Filename"]).IsCurrentCellInEditMode);
+					Program.Dialogs.DoubleClick(grid, 0);
 					Assert.Equal(DialogResult.OK, load.DialogResult);
 					Assert.Equal("Two", load.Filename);
+					load.DialogResult = DialogResult.None;
+					HandsetUi.Tool(load, "LoadSession");
+					Assert.Equal(DialogResult.OK, load.DialogResult);
 				}
 			}
 		}
