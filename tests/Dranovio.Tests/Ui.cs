@@ -101,6 +101,14 @@ namespace Dranovio.Tests
 			}
 		}
 
+		/// <summary>Runs entry in a read-only session, the windows it opens answered by acts in turn (others closed); what they were (<see cref="Answers.Shown"/>).</summary>
+		public static List<string> ReadOnly(Action entry, params Action<Form>[] acts)
+		{
+			Dranovio.Data.Globals.IsReadOnly = true;
+			try { using (var answers = new Answers(acts)) { entry(); return answers.Shown; } }
+			finally { Dranovio.Data.Globals.IsReadOnly = false; }
+		}
+
 		/// <summary>An answer (for <see cref="Answers"/>) that clicks the dialog's button giving that result (message boxes), else sets it.</summary>
 		public static Action<Form> Answer(DialogResult result) => f =>
 		{

@@ -37,6 +37,8 @@ namespace Dranovio.Contacts.HoldingItems
 
 		private void AddHolding()
 		{
+			if (Dranovio.Common.Restrictions.Authorisation.IsReadOnly())
+				return;
 			using(frmAddHolding frmAddHolding = new frmAddHolding())
 			{
 				if(frmAddHolding.ShowDialog() == DialogResult.OK)
@@ -49,6 +51,8 @@ namespace Dranovio.Contacts.HoldingItems
 
 		private void EditHolding(Holding holding)
 		{
+			if (Dranovio.Common.Restrictions.Authorisation.IsReadOnly())
+				return;
 			using(frmEditHolding frmEditHolding = new frmEditHolding(holding))
 			{
 				if(frmEditHolding.ShowDialog() == DialogResult.OK)
@@ -58,6 +62,8 @@ namespace Dranovio.Contacts.HoldingItems
 
 		private void DeleteHolding(Holding holding)
 		{
+			if (Dranovio.Common.Restrictions.Authorisation.IsReadOnly())
+				return;
 			if(this.holdings.Count < 2)
 			{
 				MessageDialog.Show("Delete Holding", "You must have at least one holding", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -32,6 +32,8 @@ namespace Dranovio.Contacts.PersonItems
 
         private void AddPerson()
         {
+            if (Dranovio.Common.Restrictions.Authorisation.IsReadOnly())
+                return;
             using (frmAddPerson frm = new frmAddPerson())
             {
                 if (frm.ShowDialog() == DialogResult.OK)
@@ -44,6 +46,8 @@ namespace Dranovio.Contacts.PersonItems
 
         private void EditPerson(Person person)
         {
+            if (Dranovio.Common.Restrictions.Authorisation.IsReadOnly())
+                return;
             using (frmEditPerson frm = new frmEditPerson(person))
             {
                 if (frm.ShowDialog() == DialogResult.OK)
@@ -57,6 +61,8 @@ namespace Dranovio.Contacts.PersonItems
 
         private void DeletePerson(Person person)
         {
+            if (Dranovio.Common.Restrictions.Authorisation.IsReadOnly())
+                return;
             // The in-use check runs before the confirmation prompt, so the user is never asked to
             // confirm a delete that would be refused.
             if (PersonFactory.InUse(person.ContactId)) 

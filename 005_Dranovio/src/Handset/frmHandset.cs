@@ -672,6 +672,8 @@ namespace Dranovio.Handset
 
     private void ToolbarsManager_ToolClick(object sender, ToolClickEventArgs e)
     {
+      if (e.Tool.Key.StartsWith("Sheep") && Dranovio.Common.Restrictions.Authorisation.IsReadOnly())
+        return;
       switch (e.Tool.Key)
       {
         case "RemoveRows":

@@ -58,7 +58,7 @@ namespace Dranovio.Tests.Handset
 			}
 		}
 
-		/// <summary>C5 to C10: each sheep event for the selected tags is saved and raises SheepAdded.</summary>
+		/// <summary>C5 to C10: each sheep event for the selected tags is saved and raises SheepAdded; in a read-only session only the notice shows.</summary>
 		[Theory]
 		[InlineData("SheepTagging", typeof(Tagging), true)]
 		[InlineData("SheepReplacement", typeof(TagReplacement), true)]
@@ -81,6 +81,7 @@ namespace Dranovio.Tests.Handset
 				var grid = Ui.Field<UltraGrid>(view, "gridData");
 				grid.Rows[1].Selected = true;
 				grid.Rows[2].Selected = true;
+				Assert.StartsWith("frmReadOnly", Ui.ReadOnly(() => HandsetUi.Tool(view, tool)).Single());
 
 				using (new Answers(f => { Fill(f, other.ContactId); Ui.Call(f, "OnSaveClick", EventArgs.Empty); }))
 					HandsetUi.Tool(view, tool);

@@ -66,7 +66,7 @@ namespace Dranovio.Tests.Program
 		}
 
 		[Fact]
-		public void DoubleClickOpensTheEditFormOfEachTypeAndSaves()
+		public void DoubleClickOpensTheEditFormOfEachTypeAndSavesUnlessReadOnly()
 		{
 			using (new TestData())
 			{
@@ -80,6 +80,9 @@ namespace Dranovio.Tests.Program
 						grid.Selected.Rows.Clear();
 						grid.Rows[i].Selected = true;
 						var before = grid.Rows[i].ListObject;
+						// read-only: Save shows the notice and goes no further
+						Assert.StartsWith("frmReadOnly", ReadOnly(() => DoubleClick(grid, i), f => { Click(f, "btnSave"); f.Close(); }).Last());
+						Assert.Same(before, grid.Rows[i].ListObject);
 						string opened = null;
 						Answer(() => DoubleClick(grid, i), Click("btnSave", f => opened = f.GetType().Name));
 						Assert.Equal(forms[i], opened);
@@ -92,7 +95,7 @@ namespace Dranovio.Tests.Program
 		}
 
 		[Fact]
-		public void UndoDeletesTheSelectedEventsOnlyWhenConfirmed()
+		public void UndoDeletesTheSelectedEventsOnlyWhenConfirmedAndReadOnlyNeitherAddsNorUndoes()
 		{
 			using (new TestData())
 			{
@@ -101,6 +104,8 @@ namespace Dranovio.Tests.Program
 				{
 					UltraGrid grid = form.GetMainGrid();
 					grid.Rows[0].Selected = grid.Rows[1].Selected = true;
+					foreach (string tool in new[] { "AddTagging", "DeleteItem" })
+						Assert.StartsWith("frmReadOnly", ReadOnly(() => Tool(form, "Toolbars", tool)).Single());
 					Answer(() => Tool(form, "Toolbars", "DeleteItem"), Click("No"));
 					Assert.Equal(6, EventFactory.LoadAll().Count);
 

@@ -36,7 +36,7 @@ namespace Dranovio.Tests.Records
 		}
 
 		[Fact]
-		public void ContactsAreListedAddedEditedAndDeletedUnlessInUse()
+		public void ContactsAreListedAddedEditedAndDeletedUnlessInUseOrReadOnly()
 		{
 			using (new TestData())
 			{
@@ -62,6 +62,8 @@ namespace Dranovio.Tests.Records
 					Assert.Equal(new[] { "555555555", "Market Street", "MK1 1MK", "01234 567890" }, new[] { added.HoldingNumber, added.Address, added.Postcode, added.Telephone });
 
 					Person shown = persons.Single(p => p.ContactId == added.ContactId);
+					foreach (Action entry in new Action[] { () => Click(form, "btnAdd"), () => Ui.Call(form, "EditPerson", shown), () => Ui.Call(form, "DeletePerson", shown) })
+						Assert.StartsWith("frmReadOnly", ReadOnly(entry).Single());
 					Drive(() => Ui.Call(form, "EditPerson", shown), f => Find<UltraTextEditor>(f, "txtTelephone").Text = "099");
 					Assert.Equal("099", PersonFactory.Load(added.ContactId).Telephone);
 
@@ -76,7 +78,7 @@ namespace Dranovio.Tests.Records
 		}
 
 		[Fact]
-		public void HoldingsAreListedAddedEditedAndDeletedUnlessInUseOrTheLast()
+		public void HoldingsAreListedAddedEditedAndDeletedUnlessInUseOrTheLastOrReadOnly()
 		{
 			using (new TestData())
 			{
@@ -112,6 +114,8 @@ namespace Dranovio.Tests.Records
 						new object[] { hill.HoldingNumber, hill.Address, hill.Postcode, hill.SheepRegisterKeeper, hill.SheepFlockNumber, hill.SheepMeat });
 
 					hill = holdings.Single(h => h.HoldingId == hill.HoldingId);
+					foreach (Action entry in new Action[] { () => Click(form, "btnAdd"), () => Ui.Call(form, "EditHolding", hill), () => Ui.Call(form, "DeleteHolding", hill) })
+						Assert.StartsWith("frmReadOnly", ReadOnly(entry).Single());
 					Drive(() => Ui.Call(form, "EditHolding", hill), f =>
 					{
 						Find<UltraTextEditor>(f, "txtLocationName").Text = "Hill Farm East";

@@ -58,6 +58,8 @@ namespace Dranovio.Sheep.DeathItems
 
         protected override bool Validation()
         {
+            if (Dranovio.Common.Restrictions.Authorisation.IsReadOnly())
+                return false;
         	// Clears every earlier error so that only the results of the checks below count.
         	this.ClearAllErrors();
 

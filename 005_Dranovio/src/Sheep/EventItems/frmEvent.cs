@@ -26,6 +26,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Infragistics.Win.UltraWinEditors;
 using Dranovio.Common;
+using Dranovio.Common.Restrictions;
 using Infragistics.Win.Misc;
 
 namespace Dranovio.Sheep.EventItems
@@ -134,10 +135,12 @@ namespace Dranovio.Sheep.EventItems
         }
 
         /// <summary>
-        /// Does nothing with no selection or if the user answers No.
+        /// Does nothing in a read-only session, with no selection or if the user answers No.
         /// </summary>
         protected override void DeleteItem()
         {
+            if (Authorisation.IsReadOnly())
+                return;
 
             if (!AnySelectedRows())
             {
@@ -367,6 +370,8 @@ namespace Dranovio.Sheep.EventItems
             // GridSetup have no case below and rely on it. Each case string must match a
             // ButtonTool key created in InitializeComponent.
             ToolClick(e.Tool.Key);
+            if (e.Tool.Key.StartsWith("Add") && Authorisation.IsReadOnly())
+                return;
             switch (e.Tool.Key)
             {
 

@@ -73,6 +73,8 @@ namespace Dranovio.Sheep.InventoryItems
 		/// </summary>
 		protected override bool Validation()
 		{
+			if (Dranovio.Common.Restrictions.Authorisation.IsReadOnly())
+				return false;
 			// Errors from an earlier attempt are cleared first. Only the holding is checked.
 			ClearAllErrors();
 

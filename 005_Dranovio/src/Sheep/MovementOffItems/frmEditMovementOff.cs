@@ -134,6 +134,8 @@ namespace Dranovio.Sheep.MovementOffItems
 		/// </summary>
 		protected override bool Validation()
 		{
+			if (Dranovio.Common.Restrictions.Authorisation.IsReadOnly())
+				return false;
 			// Errors are cleared first so that fields fixed since the last attempt no longer block
 			// the save.
 			ClearAllErrors();

@@ -51,6 +51,8 @@ namespace Dranovio.Sheep.MovementOnItems {
         /// species is optional.
         /// </summary>
         protected override bool Validation() {
+            if (Dranovio.Common.Restrictions.Authorisation.IsReadOnly())
+                return false;
             this.ClearAllErrors();
             this.Holding_Validation();
             this.Qty_Validation();

@@ -36,6 +36,8 @@ namespace Dranovio.Sheep.ReplacementItems
         /// </summary>
         protected override bool Validation()
         {
+            if (Dranovio.Common.Restrictions.Authorisation.IsReadOnly())
+                return false;
 
             // Each check below clears its own error before adding one again. This lets the
             // Validating handlers rerun them on focus change without stacking duplicate errors.

@@ -50,6 +50,8 @@ namespace Dranovio.Sheep.TaggingItems
 
         protected override bool Validation()
         {
+            if (Dranovio.Common.Restrictions.Authorisation.IsReadOnly())
+                return false;
             // Errors left over from an earlier attempt are cleared so that CheckAllValidation
             // reports only the checks run now.
             this.ClearAllErrors();
