@@ -736,7 +736,8 @@ namespace Dranovio
                     break;
 
                 case "RestoreBackup":
-                    Controller.Restore();
+                    if (!Authorisation.IsReadOnly() && Controller.Restore())
+                        Management.Restart(true);
                     break;
 
                 case "ChangeLayout":

@@ -51,7 +51,7 @@ namespace Dranovio.Tests.Account
 		}
 
 		[Fact]
-		public void RestoreBringsBackTheBackedUpRecords()
+		public void RestoreFromTheMenuBringsBackTheBackedUpRecordsAndRestartsUnlessReadOnly()
 		{
 			using (var data = new TestData())
 			{
@@ -60,8 +60,17 @@ namespace Dranovio.Tests.Account
 				foreach (Holding h in HoldingFactory.LoadAll()) { h.Delete(); h.Update(); }
 				Assert.Empty(HoldingFactory.LoadAll());
 
-				using (Ui.When<frmRestore>(f => { f.FileName = zip; Ui.Click(f, "btnSave"); }))
-					Assert.True(Controller.Restore());
+				using (frmDranovio main = Program.MainWindowTests.MainWindow())
+				{
+					Assert.StartsWith("frmReadOnly", Ui.ReadOnly(() => Program.Dialogs.Tool(main, "ToolbarsManager", "RestoreBackup")).Single());
+					Assert.Empty(HoldingFactory.LoadAll());
+
+					// Management.Restart sets ForceRestart, then Application.Restart refuses to start a test host again
+					Management.ForceRestart = false;
+					using (Ui.When<frmRestore>(f => { f.FileName = zip; Ui.Click(f, "btnSave"); }))
+						Assert.IsType<NotSupportedException>(Record.Exception(() => Program.Dialogs.Tool(main, "ToolbarsManager", "RestoreBackup"))?.GetBaseException());
+					Assert.True(Management.ForceRestart && Management.AllowBackupCheck);
+				}
 				Assert.Equal("Hill Farm", HoldingFactory.LoadAll().Single().HoldingName);
 			}
 		}

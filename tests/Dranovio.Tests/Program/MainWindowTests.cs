@@ -22,7 +22,7 @@ namespace Dranovio.Tests.Program
 	public class MainWindowTests
 	{
 		/// <summary>The main window as Preparation leaves it once the start's checks have passed.</summary>
-		static frmDranovio MainWindow()
+		internal static frmDranovio MainWindow()
 		{
 			var main = new frmDranovio();
 			main.GetType().GetField("forms", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, new Dictionary<int, SubForm>());
@@ -136,7 +136,6 @@ namespace Dranovio.Tests.Program
 		[InlineData("btnContacts", "frmPerson")]
 		[InlineData("EditHoldings", "frmHolding")]
 		[InlineData("Backup", "frmBackup")]
-		[InlineData("RestoreBackup", "frmRestore")]
 		public void EachEntryOpensItsWindow(string entry, string window)
 		{
 			using (new TestData())
