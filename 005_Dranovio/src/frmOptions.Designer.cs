@@ -56,7 +56,7 @@ namespace Dranovio
 
             try
             {
-                System.Diagnostics.Process.Start(Path.Combine(ValraLin.Data.Constants.UserDataFolder, @"Logs\Debug\"));
+                System.Diagnostics.Process.Start(Path.Combine(ValraLin.Data.Constants.UserDataFolder, "Logs", "Debug"));
             }
             catch (Exception ex)
             {

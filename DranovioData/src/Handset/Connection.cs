@@ -120,6 +120,7 @@ namespace Dranovio.Data.Handset
 
         private void WriteLine(string text)
         {
+            Debug("> " + text);
             byte[] bytes = Encoding.ASCII.GetBytes(text + "\n");
             stream.Write(bytes, 0, bytes.Length);
             stream.Flush();
@@ -147,7 +148,17 @@ namespace Dranovio.Data.Handset
 
             string line = received.ToString(0, end).Trim();
             received.Remove(0, end + 1);
+            Debug("< " + line);
             return line;
+        }
+
+        /// <summary>With the handset's debug mode on, adds the line to the day's file under Logs/Debug.</summary>
+        private static void Debug(string line)
+        {
+            if (!Settings.Handset.DebugMode)
+                return;
+            string folder = Directory.CreateDirectory(Path.Combine(ValraLin.Data.Constants.UserDataFolder, "Logs", "Debug")).FullName;
+            File.AppendAllText(Path.Combine(folder, DateTime.Today.ToString("yyyy-MM-dd") + ".log"), DateTime.Now.ToString("HH:mm:ss.fff") + " " + line + Environment.NewLine);
         }
 
         /// <summary>Ports that auto-detect probes. Off Windows only USB serial devices (ttyUSB*, ttyACM*), as the handset is:

@@ -1,4 +1,7 @@
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using Dranovio.Data;
 using Dranovio.Handset;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
@@ -7,24 +10,30 @@ namespace Dranovio.Tests.Handset
 {
 	public class DownloadTests
 	{
-		/// <summary>B2: Download with auto-detect finds the stand-in handset on its serial device and the records fill the handset view.</summary>
+		/// <summary>B2: Download with auto-detect finds the stand-in handset on its serial device and the records fill the handset view; debug mode logs the link's lines.</summary>
 		[Theory]
 		[InlineData("--type 4 --version 1.23 --records records-t4.csv", 4, "T4:1.23", 3, 3)]
 		[InlineData("--type 2 --version 2.07 --records records-t2.csv", 2, "T2:2.07", 2, 2)]
 		public void AutoDetectDownloadsTheRecordsIntoTheGrid(string handset, int type, string firmware, int rows, int batches)
 		{
-			using (new TestData())
-			using (frmDownload download = HandsetUi.Download(handset))
-			using (var view = new frmHandset())
+			using (var data = new TestData())
 			{
-				Assert.Equal(DialogResult.OK, download.DialogResult);
-				Assert.Equal(type, download.Data.Handset);
-				Assert.Equal(firmware, download.FirmwareVersion);
-				view.Show();
-				view.LoadData(download.Data, false);
-				Application.DoEvents();
-				Assert.Equal(rows, Ui.Field<UltraGrid>(view, "gridData").Rows.Count);
-				Assert.Equal(batches, Ui.Field<UltraGrid>(view, "gridBatch").Rows.Count);
+				Settings.Handset.DebugMode = true;
+				using (frmDownload download = HandsetUi.Download(handset))
+				using (var view = new frmHandset())
+				{
+					Assert.Equal(DialogResult.OK, download.DialogResult);
+					Assert.Equal(type, download.Data.Handset);
+					Assert.Equal(firmware, download.FirmwareVersion);
+					view.Show();
+					view.LoadData(download.Data, false);
+					Application.DoEvents();
+					Assert.Equal(rows, Ui.Field<UltraGrid>(view, "gridData").Rows.Count);
+					Assert.Equal(batches, Ui.Field<UltraGrid>(view, "gridBatch").Rows.Count);
+				}
+				string log = File.ReadAllText(Directory.GetFiles(Path.Combine(data.Folder, "Logs", "Debug")).Single());
+				Assert.Contains("> DUMP", log);
+				Assert.Contains("< " + firmware, log);
 			}
 		}
 
