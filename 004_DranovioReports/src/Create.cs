@@ -40,9 +40,11 @@ namespace Dranovio.Reports
 				var main = new rptBlank();
 				main.Run();
 				if (include.Any(i => i)) main.Document.Pages.Clear();
-				for (int section = 1; section <= 7; section++)
-					if (include[section - 1])
-						main.Document.Pages.AddRange(new rptSection(section, holding, from, to, events).RunReport().Document.Pages);
+				// The sections are run once to count the register's pages, then again numbered within it.
+				var sections = Enumerable.Range(1, 7).Where(section => include[section - 1]).ToList();
+				int total = sections.Sum(section => new rptSection(section, holding, from, to, events).RunReport().Document.Pages.Count);
+				foreach (int section in sections)
+					main.Document.Pages.AddRange(new rptSection(section, holding, from, to, events) { PageOffset = main.Document.Pages.Count, PageTotal = total }.RunReport().Document.Pages);
 				return main;
 			}, () => Data.Db.Farm.Connection.DbConnection, Globals.IsReadOnly);
 		}

@@ -15,7 +15,10 @@ namespace Dranovio.Reports
 	public class rptTable : SectionReport
 	{
 		private readonly List<object[]> rows;
-		private int record;
+		private int record, page;
+
+		/// <summary>Where the pages join another document's: the pages before them and the pages in all (0: the footers count this report's own pages).</summary>
+		public int PageOffset, PageTotal;
 
 		public rptTable(string title, string subtitle, string[] captions, float[] widths, IEnumerable<object[]> rows, bool landscape)
 		{
@@ -43,12 +46,14 @@ namespace Dranovio.Reports
 			}
 			detail.Controls.Add(new Line { Name = "lineRow", X1 = 0F, Y1 = 0.24F, X2 = left, Y2 = 0.24F, Top = 0.24F, Width = left, LineColor = Color.LightGray, AnchorBottom = true });
 			var footer = new PageFooter { Name = "pageFooter", Height = 0.25F };
-			footer.Controls.Add(new ReportInfo { Name = "reportInfo1", FormatString = "Page {PageNumber} of {PageCount}", Top = 0.05F, Width = PrintWidth, Height = 0.2F, CanGrow = false, Style = "font-size: 8pt; text-align: right" });
+			var info = new ReportInfo { Name = "reportInfo1", FormatString = "Page {PageNumber} of {PageCount}", Top = 0.05F, Width = PrintWidth, Height = 0.2F, CanGrow = false, Style = "font-size: 8pt; text-align: right" };
+			footer.Controls.Add(info);
+			footer.Format += (sender, e) => { if (PageTotal > 0) info.FormatString = "Page " + (PageOffset + ++page) + " of " + PageTotal; };
 			Sections.Add(header);
 			Sections.Add(detail);
 			Sections.Add(footer);
 
-			ReportStart += (sender, e) => record = 0;
+			ReportStart += (sender, e) => record = page = 0;
 			FetchData += rptTable_FetchData;
 		}
 

@@ -33,7 +33,7 @@ namespace Dranovio.Tests.Reports
 				});
 				var pages = Previewing.Pages();
 
-				Assert.Equal(2, pages.Count);
+				Assert.Equal(new[] { "Page 1 of 2", "Page 2 of 2" }, pages.Select(p => p.Single(t => t.StartsWith("Page "))));
 				Assert.Contains("Section 1: Holding Details", pages[0]);
 				Assert.Contains("12/345/6789", pages[0]);
 				Assert.Contains("F-77", pages[0]);
