@@ -87,6 +87,8 @@ namespace GrapeCity.ActiveReports.Document.Section
 		internal SizeModes SizeMode;
 		internal bool Info;
 
+		internal PageItem Copy() => (PageItem)MemberwiseClone();
+
 		internal StringFormat Format()
 		{
 			var format = new StringFormat(StringFormat.GenericTypographic) { Trimming = StringTrimming.None };

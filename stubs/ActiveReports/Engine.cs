@@ -157,9 +157,88 @@ namespace GrapeCity.ActiveReports
 				current = record;
 				instance = Format(s, record);
 			}
+			// A section taller than the room left on a fresh page continues on the next pages.
+			for (Instance rest; y + instance.Height > limit + 0.001F && (rest = Split(instance, limit - y)) != null; instance = rest)
+			{
+				Place(instance);
+				ClosePage();
+				StartPage(record);
+				current = record;
+			}
 			Place(instance);
 			content = true;
 			return true;
+		}
+
+		/// <summary>Cuts an instance at cut: what lies above stays (a text box keeps the whole lines that fit), the rest moves up into the instance returned, below the lines that a cut text box carries over; null when nothing would move on.</summary>
+		Instance Split(Instance instance, float cut)
+		{
+			var above = new List<PageItem>();
+			var moved = new List<PageItem>();
+			var rest = new Instance();
+			float extra = 0F;
+			// Lines last: a line cut in two starts its rest at the top, above the lines that text boxes carry over (extra).
+			foreach (PageItem item in instance.Items.OrderBy(item => item.IsLine))
+			{
+				PointF a = item.P1.Y <= item.P2.Y ? item.P1 : item.P2, b = item.P1.Y <= item.P2.Y ? item.P2 : item.P1;
+				float top = item.IsLine ? a.Y : item.Bounds.Top, bottom = item.IsLine ? b.Y : item.Bounds.Bottom;
+				if (bottom <= cut + 0.001F) { above.Add(item); continue; }
+				PageItem first = item.Copy(), next = item.Copy();
+				rest.Items.Add(next);
+				if (top >= cut) moved.Add(next);
+				else if (item.IsLine)
+				{
+					var at = new PointF(a.X + (b.X - a.X) * (cut - a.Y) / (b.Y - a.Y), cut);
+					Points(first, a, at);
+					above.Add(first);
+					Points(next, new PointF(at.X, cut - extra), b);
+					moved.Add(next);
+				}
+				else if (item.Image != null)
+				{
+					next.Bounds = new RectangleF(item.Bounds.X, cut, item.Bounds.Width, item.Bounds.Height);
+					moved.Add(next);
+				}
+				else
+				{
+					string text = item.Text ?? "";
+					Measure(item, text, cut - top, out int fitted);
+					first.Text = text.Substring(0, fitted).TrimEnd('\r', '\n');
+					first.Bounds = new RectangleF(item.Bounds.X, top, item.Bounds.Width, cut - top);
+					above.Add(first);
+					next.Text = text.Substring(fitted);
+					float height = Math.Max(bottom - cut, next.Text == "" ? 0F : Measure(item, next.Text, 0F, out fitted));
+					next.Bounds = new RectangleF(item.Bounds.X, 0F, item.Bounds.Width, height);
+					extra = Math.Max(extra, height - (bottom - cut));
+				}
+			}
+			foreach (PageItem next in moved) Move(next, 0F, extra - cut);
+			rest.Height = Math.Max(instance.Height - cut + extra, rest.Items.Select(next => next.Bounds.Bottom).DefaultIfEmpty(0F).Max());
+			if (rest.Height >= instance.Height - 0.001F) return null;
+			instance.Items.Clear();
+			instance.Items.AddRange(above);
+			instance.Height = cut;
+			return rest;
+		}
+
+		/// <summary>The height text needs in the item's box, with the slack of grown boxes; fitted: the characters of the whole lines that fit in room.</summary>
+		float Measure(PageItem item, string text, float room, out int fitted)
+		{
+			using (Font font = item.MakeFont(Dpi))
+			using (StringFormat format = item.Format())
+			{
+				format.FormatFlags |= StringFormatFlags.LineLimit;
+				float width = Math.Max(item.Bounds.Width, 0.01F) * Dpi;
+				measure.MeasureString(text, font, new SizeF(width, Math.Max((room - 0.01F) / 1.03F * Dpi, 1F)), format, out fitted, out _);
+				return measure.MeasureString(text, font, new SizeF(width, 100000F), format).Height / Dpi * 1.03F + 0.01F;
+			}
+		}
+
+		static void Points(PageItem line, PointF p1, PointF p2)
+		{
+			line.P1 = p1;
+			line.P2 = p2;
+			line.Bounds = RectangleF.FromLTRB(Math.Min(p1.X, p2.X), Math.Min(p1.Y, p2.Y), Math.Max(p1.X, p2.X), Math.Max(p1.Y, p2.Y));
 		}
 
 		class Instance { public float Height; public List<PageItem> Items = new List<PageItem>(); }
@@ -169,12 +248,17 @@ namespace GrapeCity.ActiveReports
 			float x = report.PageSettings.Margins.Left;
 			foreach (PageItem item in instance.Items)
 			{
-				item.Bounds = new RectangleF(item.Bounds.X + x, item.Bounds.Y + y, item.Bounds.Width, item.Bounds.Height);
-				item.P1 = new PointF(item.P1.X + x, item.P1.Y + y);
-				item.P2 = new PointF(item.P2.X + x, item.P2.Y + y);
+				Move(item, x, y);
 				page.Items.Add(item);
 			}
 			y += instance.Height;
+		}
+
+		static void Move(PageItem item, float x, float y)
+		{
+			item.Bounds = new RectangleF(item.Bounds.X + x, item.Bounds.Y + y, item.Bounds.Width, item.Bounds.Height);
+			item.P1 = new PointF(item.P1.X + x, item.P1.Y + y);
+			item.P2 = new PointF(item.P2.X + x, item.P2.Y + y);
 		}
 
 		Instance Format(Section s, int record)

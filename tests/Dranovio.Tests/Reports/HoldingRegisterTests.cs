@@ -24,16 +24,22 @@ namespace Dranovio.Tests.Reports
 				new Death { Holding = hill.HoldingId, EventDate = DateTime.Today.AddDays(-10), Qty = 1, Identification = "UK0123456 00001" }.Update();
 				new Death { Holding = hill.HoldingId, EventDate = DateTime.Today.AddYears(-3), Qty = 1, Identification = "UK0123456 00002" }.Update();
 				new Death { Holding = other.HoldingId, EventDate = DateTime.Today.AddDays(-10), Qty = 1, Identification = "UK0111111 00003" }.Update();
+				var tags = Enumerable.Range(1, 120).Select(i => "UK0123456 1" + i.ToString("0000")).ToList();
+				new MovementOff { Holding = hill.HoldingId, EventDate = DateTime.Today.AddDays(-5), Qty = 120, Identification = string.Join("\r\n", tags) }.Update();
 
 				Previewing.Answer(Create.HoldingRegister, "btnSave", f =>
 				{
 					((HoldingDropDown)f.Controls.Find("ddHolding", true)[0]).HoldingId = hill.HoldingId;
-					foreach (int s in new[] { 2, 3, 5, 6, 7 })
+					foreach (int s in new[] { 2, 3, 6, 7 })
 						((CheckBox)f.Controls.Find("chkSection" + s, true)[0]).Checked = false;
 				});
+				var document = Previewing.Viewer(Previewing.Open()).Document;
 				var pages = Previewing.Pages();
 
-				Assert.Equal(new[] { "Page 1 of 2", "Page 2 of 2" }, pages.Select(p => p.Single(t => t.StartsWith("Page "))));
+				Assert.Equal(Enumerable.Range(1, pages.Count).Select(n => "Page " + n + " of " + pages.Count), pages.Select(p => p.Single(t => t.StartsWith("Page "))));
+				Assert.All(document.Pages, p => Assert.All(p.Items, i => Assert.InRange(i.Bounds.Bottom, 0F, p.Height - 0.499F)));
+				Assert.All(tags, tag => Assert.Contains(pages.Skip(2).SelectMany(p => p), t => t.Contains(tag)));
+				Assert.All(pages.Skip(2), p => Assert.Contains("Section 5: Off Movements", p));
 				Assert.Contains("Section 1: Holding Details", pages[0]);
 				Assert.Contains("12/345/6789", pages[0]);
 				Assert.Contains("F-77", pages[0]);
