@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Dranovio.Data;
 using Dranovio.Data.Membership;
@@ -31,7 +32,10 @@ namespace Dranovio.Tests.Account
 			using (var form = new frmSubscribe())
 			{
 				form.Show();
-				Ui.Find<YesNoRadio>(form, "optExisting").Value = false;
+				// a new customer picks "No", which shows within the choice's designed size
+				RadioButton no = Ui.All(Ui.Find<YesNoRadio>(form, "optExisting")).OfType<RadioButton>().Single(r => r.Text == "No");
+				Assert.True(no.Parent.ClientRectangle.Contains(no.Bounds));
+				no.PerformClick();
 				Ui.Click(form, "btnNext");
 				Assert.True(Ui.Find<Control>(form, "pnlActivation").Visible);
 

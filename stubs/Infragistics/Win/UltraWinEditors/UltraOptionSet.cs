@@ -68,16 +68,18 @@ namespace Infragistics.Win.UltraWinEditors
 			LayoutRadios();
 		}
 
+		// Items are laid out in columns: a column fills top down and the next starts when the height is used up, so a set
+		// one item high shows its items side by side; each item is as wide as its glyph and text.
 		void LayoutRadios()
 		{
-			int x = 0, y = 0, h = 0;
+			int x = 0, y = 0, w = 0;
 			foreach (var r in radios)
 			{
-				var size = new Size(TextRenderer.MeasureText(r.Text, r.Font).Width + 24, Math.Max(r.Font.Height + 4, 20));
+				var size = new Size(TextRenderer.MeasureText(r.Text, r.Font).Width + 18, Math.Max(r.Font.Height + 4, 20));
 				r.AutoSize = false; r.Size = size;
-				if (x > 0 && x + size.Width > Width) { x = 0; y += h + 2; h = 0; }
+				if (y > 0 && y + size.Height > Height) { y = 0; x += w + 2; w = 0; }
 				r.Location = new Point(x, y);
-				x += size.Width + 8; h = Math.Max(h, size.Height);
+				y += size.Height + 2; w = Math.Max(w, size.Width);
 			}
 		}
 
