@@ -33,6 +33,10 @@ namespace Infragistics.Win.Misc
 		// Mono skips the Fill layout of ClientArea when the designer resized the panel under SuspendLayout; lay it out once shown.
 		protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
 
+		// The designer adds and anchors the children before it sizes the panel: size ClientArea with the panel at once, so that
+		// the children's anchors keep the margins the designer gave them instead of those to ClientArea's first, default size.
+		protected override void OnSizeChanged(System.EventArgs e) { ClientArea.Size = DisplayRectangle.Size; base.OnSizeChanged(e); }
+
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
