@@ -31,7 +31,7 @@ namespace Dranovio.Membership
             txtUsername.KeyUp += OnNavigateControl;
             txtPassword.KeyUp += OnNavigateControl;
             Controls.AddRange(new Control[] { lblUsername, lblPassword, txtUsername, txtPassword });
-            ClientSize = new Size(344, 200);
+            ClientSize = new Size(344, 240);
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Login";
             SaveText = "Login";
