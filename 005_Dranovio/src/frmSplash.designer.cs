@@ -35,6 +35,16 @@ namespace Dranovio
             }
         }
 
+        /// <summary>
+        /// Mono draws nothing until messages are processed, and the start runs without them: the
+        /// splash paints each time it is refreshed, when shown and when its status changes.
+        /// </summary>
+        public override void Refresh()
+        {
+            base.Refresh();
+            Application.DoEvents();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))
