@@ -221,15 +221,21 @@ namespace GrapeCity.ActiveReports
 			return rest;
 		}
 
-		/// <summary>The height text needs in the item's box, with the slack of grown boxes; fitted: the characters of the whole lines that fit in room.</summary>
+		/// <summary>The height text needs in the item's box, with a little slack (line heights drawn at other resolutions round differently);
+		/// fitted: the characters of the whole lines that fit in room (none measured when room is 0).</summary>
 		float Measure(PageItem item, string text, float room, out int fitted)
 		{
 			using (Font font = item.MakeFont(Dpi))
 			using (StringFormat format = item.Format())
 			{
-				format.FormatFlags |= StringFormatFlags.LineLimit;
 				float width = Math.Max(item.Bounds.Width, 0.01F) * Dpi;
-				measure.MeasureString(text, font, new SizeF(width, Math.Max((room - 0.01F) / 1.03F * Dpi, 1F)), format, out fitted, out _);
+				fitted = 0;
+				if (room > 0F)
+				{
+					format.FormatFlags |= StringFormatFlags.LineLimit;
+					measure.MeasureString(text, font, new SizeF(width, Math.Max((room - 0.01F) / 1.03F * Dpi, 1F)), format, out fitted, out _);
+					format.FormatFlags &= ~StringFormatFlags.LineLimit;
+				}
 				return measure.MeasureString(text, font, new SizeF(width, 100000F), format).Height / Dpi * 1.03F + 0.01F;
 			}
 		}
@@ -277,14 +283,8 @@ namespace GrapeCity.ActiveReports
 			s.OnFormat();
 			foreach (ARControl c in controls.Where(c => c.Visible && c.canGrow && (c is TextBox) && !string.IsNullOrEmpty(c.text)))
 			{
-				PageItem item = TextItem(c);
-				using (Font font = item.MakeFont(Dpi))
-				using (StringFormat format = item.Format())
-				{
-					// A little slack: line heights drawn at other resolutions round differently.
-					float h = measure.MeasureString(c.text, font, new SizeF(Math.Max(c.Width, 0.01F) * Dpi, 100000F), format).Height / Dpi * 1.03F + 0.01F;
-					if (h > c.Height + 0.005F) c.Height = h;
-				}
+				float h = Measure(TextItem(c), c.text, 0F, out _);
+				if (h > c.Height + 0.005F) c.Height = h;
 			}
 			s.OnBeforePrint();
 			float design = s.Height;
