@@ -1,5 +1,6 @@
 using Dranovio.Common.Properties;
 using Dranovio.Data;
+using System.Windows.Forms;
 
 namespace Dranovio.Common.Restrictions
 {
@@ -17,9 +18,10 @@ namespace Dranovio.Common.Restrictions
             if (!Globals.IsReadOnly)
                 return false;
 
-            // Tell the user that the data is read-only
+            // Tell the user that the data is read-only; Retry restarts, as at the start
             using (var frm = new frmReadOnly())
-                frm.ShowDialog();
+                if (frm.ShowDialog() == DialogResult.Retry)
+                    Management.Restart(false);
 
             return true;
         }

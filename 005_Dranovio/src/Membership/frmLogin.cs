@@ -24,13 +24,17 @@ namespace Dranovio.Membership
 
         public frmLogin()
         {
-            lblUsername = new UltraLabel { Text = "Username", Location = new Point(16, 72), Size = new Size(96, 23), Name = "lblUsername" };
-            lblPassword = new UltraLabel { Text = "Password", Location = new Point(16, 104), Size = new Size(96, 23), Name = "lblPassword" };
-            txtUsername = new UltraTextEditor { Location = new Point(120, 72), Size = new Size(200, 23), MaxLength = 150, Name = "txtUsername", TabIndex = 0 };
-            txtPassword = new UltraTextEditor { Location = new Point(120, 104), Size = new Size(200, 23), MaxLength = 150, Name = "txtPassword", TabIndex = 1, PasswordChar = '*' };
+            lblUsername = new UltraLabel { Text = "Username", Location = new Point(16, 24), Size = new Size(96, 23), Name = "lblUsername" };
+            lblPassword = new UltraLabel { Text = "Password", Location = new Point(16, 56), Size = new Size(96, 23), Name = "lblPassword" };
+            txtUsername = new UltraTextEditor { Location = new Point(120, 24), Size = new Size(200, 23), MaxLength = 150, Name = "txtUsername", TabIndex = 0 };
+            txtPassword = new UltraTextEditor { Location = new Point(120, 56), Size = new Size(200, 23), MaxLength = 150, Name = "txtPassword", TabIndex = 1, PasswordChar = '*' };
             txtUsername.KeyUp += OnNavigateControl;
             txtPassword.KeyUp += OnNavigateControl;
-            Controls.AddRange(new Control[] { lblUsername, lblPassword, txtUsername, txtPassword });
+            // In front of the dialog's own panels, like every dialog's content panel.
+            UltraPanel pnlLogin = new UltraPanel { Dock = DockStyle.Fill, Name = "pnlLogin", StyleSetName = "DialogPanel" };
+            pnlLogin.ClientArea.Controls.AddRange(new Control[] { lblUsername, lblPassword, txtUsername, txtPassword });
+            Controls.Add(pnlLogin);
+            Controls.SetChildIndex(pnlLogin, 0);
             ClientSize = new Size(344, 240);
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Login";

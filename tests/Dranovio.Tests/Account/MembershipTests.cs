@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -79,6 +80,12 @@ namespace Dranovio.Tests.Account
 			{
 				ServiceStandIn.SetPaying("farmer", "secret", DateTime.Today.AddYears(1));
 				login.Show();
+				// nothing covers the boxes: the topmost control under the password box's right end is the box
+				Control box = Ui.Find<Control>(login, "txtPassword"), hit = login;
+				Point end = box.PointToScreen(new Point(box.Width - 4, box.Height / 2));
+				for (Control c = login; c != null; c = c.GetChildAtPoint(c.PointToClient(end), GetChildAtPointSkip.Invisible))
+					hit = c;
+				Assert.True(hit == box || box.Contains(hit));
 				Assert.NotNull(SignIn(login, "farmer", "wrong"));
 				Assert.False(Credentials.Load().Active);
 

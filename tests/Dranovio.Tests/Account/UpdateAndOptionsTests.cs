@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -29,14 +30,15 @@ namespace Dranovio.Tests.Account
 				process.StartInfo.FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wyUpdate.exe");
 				int code = -1;
 				updater.Add(Guid.NewGuid(), c => code = c, false);
+				var actions = Ui.Field<ConcurrentDictionary<Guid, Action<int>>>(updater, "actionList");
 
 				foreach (string version in new[] { "0.0.1", "999.0" })
 				{
 					File.WriteAllText(latest, version);
 					code = -1;
 					updater.Add(Guid.Empty, main.UpdateCheck, true);
-					Assert.True(Ui.Wait(() => code != -1));
-					Application.DoEvents();
+					// the one-shot check runs after the test's callback, and the panel comes through BeginInvoke
+					Assert.True(Ui.Wait(() => code != -1 && !actions.ContainsKey(Guid.Empty) && (version == "0.0.1" || main.Controls.OfType<UpdatePanel>().Any())));
 					Assert.Equal(version == "999.0" ? 2 : 0, code);
 					Assert.Equal(version == "999.0", main.Controls.OfType<UpdatePanel>().Any());
 				}

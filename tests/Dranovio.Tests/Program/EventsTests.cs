@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Dranovio.Common;
 using Dranovio.Data.Contacts;
 using Dranovio.Data.Sheep;
 using Dranovio.Sheep.EventItems;
@@ -106,6 +107,10 @@ namespace Dranovio.Tests.Program
 					grid.Rows[0].Selected = grid.Rows[1].Selected = true;
 					foreach (string tool in new[] { "AddTagging", "DeleteItem" })
 						Assert.StartsWith("frmReadOnly", ReadOnly(() => Tool(form, "Toolbars", tool)).Single());
+					// Retry restarts (Application.Restart refuses to start a test host again) and undoes nothing
+					Management.ForceRestart = false;
+					Assert.IsType<NotSupportedException>(Record.Exception(() => ReadOnly(() => Tool(form, "Toolbars", "DeleteItem"), f => Click(f, "btnSave")))?.GetBaseException());
+					Assert.True(Management.ForceRestart);
 					Answer(() => Tool(form, "Toolbars", "DeleteItem"), Click("No"));
 					Assert.Equal(6, EventFactory.LoadAll().Count);
 

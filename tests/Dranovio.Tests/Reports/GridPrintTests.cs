@@ -36,8 +36,11 @@ namespace Dranovio.Tests.Reports
 			using (new TestData())
 			using (GridForm(out BriteBex grid))
 			{
+				string before = DateTime.Now.ToString("dd/MM/yyyy HH:mm");
 				Previewing.Answer(() => grid.PrintGrid("Ewe Flock"), "btnSave");
 				var page = Assert.Single(Previewing.Pages());
+				// the footer's clock runs to 24 hours
+				Assert.Contains(page, t => t.StartsWith("Report produced by") && (t.EndsWith(before) || t.EndsWith(DateTime.Now.ToString("dd/MM/yyyy HH:mm"))));
 				Assert.Equal(new[] { "Ewe Flock", "Tag", "Weight (kg)", "UK0123456 00001", "61.5", "UK0123456 00002", "58" }, page.Take(7));
 				Assert.DoesNotContain("secret", page);
 				Assert.Contains("1 of 1", page);

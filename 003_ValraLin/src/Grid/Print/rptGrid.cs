@@ -52,7 +52,7 @@ namespace ValraLin.Grid.Print
             lblPageNumbers.Left = this.PrintWidth - lblPageNumbers.Width - 0.05F;
             txtTitle.Width = this.PrintWidth - 0.05F;
             txtTitle.Text = settings.Title;
-            lblFooter.Text = string.Format("Report produced by {0} - {1}", ValraLin.Data.SoftwareId.ToString(ValraLin.Data.UserProfile.Instance.SoftwareId), DateTime.Now.ToString("dd/MM/yyyy hh:mm"));
+            lblFooter.Text = string.Format("Report produced by {0} - {1}", ValraLin.Data.SoftwareId.ToString(ValraLin.Data.UserProfile.Instance.SoftwareId), DateTime.Now.ToString("dd/MM/yyyy HH:mm"));
 
             txtTitle.Font = settings.Font;
             lblFooter.Font = settings.Font;
