@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Dranovio.Contacts.HoldingItems;
 using Dranovio.Contacts.PersonItems;
@@ -209,6 +210,9 @@ namespace Dranovio.Tests.Records
 					Find<UltraCheckEditor>(f, "chkCprc").Checked = Find<UltraCheckEditor>(f, "chkIsolation").Checked = true;
 					Find<DateEditor>(f, "dtpLoading").Value = new DateTime(2024, 5, 1);
 					Find<TimeEditor>(f, "timLoading").Value = "08:30";
+					// Ctrl+C with nothing selected copies nothing and does not throw
+					Find<TimeEditor>(f, "timLoading").SelectionLength = 0;
+					typeof(TimeEditor).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<TimeEditor>(f, "timLoading"), new object[] { new Message(), Keys.C | Keys.Control });
 					Find<TimeEditor>(f, "timDeparture").Value = "09:15";
 					Find<NumberEditor>(f, "numJourneyHours").Value = 2;
 					Find<NumberEditor>(f, "numJourneyMinutes").Value = 30;

@@ -95,7 +95,8 @@ namespace ValraLin.Controls.Editors {
 					SendCharKey(text[i]);
 				return true;
 			} else if(keyData == (Keys.C | Keys.Control)) {
-				Clipboard.SetText(SelectedText);
+				if(!string.IsNullOrEmpty(SelectedText))
+					Clipboard.SetText(SelectedText);
 				return true;
 			}
 			return base.ProcessCmdKey(ref msg, keyData);
