@@ -233,7 +233,7 @@ namespace ValraLin.Controls.MenuStrip
             set
             {
                 this.hideLeftBorder = value;
-                this.leftBorder.Visible = value;
+                this.leftBorder.Visible = !value;
             }
         }
         [DefaultValue(typeof(Color), "White"), Description("Gets/sets the background colour of the sub menu")]
