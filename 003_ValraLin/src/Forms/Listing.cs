@@ -1146,8 +1146,8 @@ namespace ValraLin.Forms
                 {
                     grd.Selected.Rows.Clear();
                 }
-                grd.Rows[row.Index].Selected = true;
-                grd.ActiveRow = grd.Rows[row.Index];
+                row.Selected = true;
+                grd.ActiveRow = row;
             }
 
             // Show our default context menu

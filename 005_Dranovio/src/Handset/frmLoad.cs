@@ -150,8 +150,8 @@ namespace Dranovio.Handset
                         grid.Selected.Rows.Clear();
                     }
 
-                    grid.Rows[row.Index].Selected = true;
-                    grid.ActiveRow = grid.Rows[row.Index];
+                    row.Selected = true;
+                    grid.ActiveRow = row;
                 }
             }
         }

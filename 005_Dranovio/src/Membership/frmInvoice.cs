@@ -270,10 +270,10 @@ namespace Dranovio.Membership
                     }
 
                     // Select the row.
-                    workingGrid.Rows[gridRow.Index].Selected = true;
+                    gridRow.Selected = true;
                     // An existing multi-selection is kept when the clicked row is already in it.
                     // Otherwise only the clicked row is selected and made active.
-                    workingGrid.ActiveRow = workingGrid.Rows[gridRow.Index];
+                    workingGrid.ActiveRow = gridRow;
                 }
             }
         }

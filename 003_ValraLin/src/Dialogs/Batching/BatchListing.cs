@@ -215,8 +215,8 @@ namespace ValraLin.Dialogs.Batching
                     {
                         grid.Selected.Rows.Clear();
                     }
-                    grid.Rows[row.Index].Selected = true;
-                    grid.ActiveRow = grid.Rows[row.Index];
+                    row.Selected = true;
+                    grid.ActiveRow = row;
                 }
             }
         }
