@@ -39,11 +39,11 @@ namespace ValraLin.Drawing {
 
         /// <summary>Replaces matches colours only when colour is a direct match</summary>
         public static Bitmap Replace(Bitmap image, Color original, Color replacement) {
-            // Changes the given bitmap in place and returns that same instance. Color equality
-            // also compares name and known-colour state, not just ARGB.
+            // Changes the given bitmap in place and returns that same instance. Colours are
+            // compared by ARGB value, so a named colour matches its pixels.
             for (int j = 0; j < image.Height; ++j)
                 for(int i = 0; i < image.Width; ++i) {
-                    if (image.GetPixel(i, j) == original) 
+                    if (image.GetPixel(i, j).ToArgb() == original.ToArgb()) 
                         image.SetPixel(i, j, replacement);
                 }
             return image;
