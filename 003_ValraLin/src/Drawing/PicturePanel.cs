@@ -85,7 +85,9 @@ namespace ValraLin.Drawing {
 
         public void QuickUpdate(Rectangle rect) {
             // Paints the given rectangle synchronously, without going through invalidation.
-            this.OnPaint(new PaintEventArgs(this.CreateGraphics(), rect));
+            using (Graphics g = this.CreateGraphics()) {
+                this.OnPaint(new PaintEventArgs(g, rect));
+            }
         }
 
         /// <summary>
