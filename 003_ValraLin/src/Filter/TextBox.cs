@@ -17,8 +17,8 @@ namespace ValraLin.Filter
         { }
 
         /// <summary>
-        /// The value is placed unescaped inside the quoted filter expression. These characters are
-        /// dropped as they are typed.
+        /// The value is placed inside the quoted filter expression with each quote doubled. These
+        /// characters are dropped as they are typed.
         /// </summary>
         private readonly char[] invalidChars = { '=', '(', ')', '[', ']', '+', '^', '|' };
         public TextBox(string key)
@@ -39,16 +39,17 @@ namespace ValraLin.Filter
                 // With key "Name" and text "abc": Exact gives Name='abc', StartsWith gives
                 // Name='abc*', EndsWith gives Name='*abc$', and the default Like gives
                 // Name='*abc*'.
+                string text = txtFilter.Text.Replace("'", "''");
                 switch (mode)
                 {
                     case TextBoxMode.Exact:
-                        return key + "='" + txtFilter.Text + "'";
+                        return key + "='" + text + "'";
                     case TextBoxMode.StartsWith:
-                        return key + "='" + txtFilter.Text + "*'";
+                        return key + "='" + text + "*'";
                     case TextBoxMode.EndsWith:
-                        return key + "='*" + txtFilter.Text + "$'";
+                        return key + "='*" + text + "$'";
                     default:
-                        return key + "='*" + txtFilter.Text + "*'";
+                        return key + "='*" + text + "*'";
                 }
             }
         }
@@ -102,6 +103,7 @@ namespace ValraLin.Filter
         public override void Clear()
         {
             mode = TextBoxMode.Like;
+            (ToolbarsManager.Tools["LikeMatch"] as StateButtonTool).Checked = true;
             txtFilter.Text = String.Empty;
             // This raise covers the case where the text was already empty and TextChanged does not
             // fire.
