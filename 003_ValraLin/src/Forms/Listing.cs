@@ -338,9 +338,9 @@ namespace ValraLin.Forms
                 {
                     return;
                 }
-                if (dr == DialogResult.Yes)
+                if (dr == DialogResult.Yes && SaveBatch(false) == DialogResult.Cancel)
                 {
-                    SaveBatch(false);
+                    return;
                 }
             }
 
@@ -380,9 +380,9 @@ namespace ValraLin.Forms
                 {
                     return;
                 }
-                if (dr == DialogResult.Yes)
+                if (dr == DialogResult.Yes && SaveBatch(false) == DialogResult.Cancel)
                 {
-                    SaveBatch(false);
+                    return;
                 }
             }
 
@@ -533,15 +533,15 @@ namespace ValraLin.Forms
                 {
                     return;
                 }
-                if (dr == DialogResult.Yes)
+                if (dr == DialogResult.Yes && SaveBatch(false) == DialogResult.Cancel)
                 {
-                    SaveBatch(false);
+                    return;
                 }
             }
 
             // Clear the batch items
-            bSource.Clear();
-            bList.UpdateView();
+            bSource?.Clear();
+            bList?.UpdateView();
 
             // Clear our batch
             batch = null;
@@ -1044,9 +1044,10 @@ namespace ValraLin.Forms
                     e.Cancel = true;
                     cancelClose = true;
                 }
-                else if (dr == DialogResult.Yes)
+                else if (dr == DialogResult.Yes && SaveBatch(false) == DialogResult.Cancel)
                 {
-                    SaveBatch(false);
+                    e.Cancel = true;
+                    cancelClose = true;
                 }
             }
 
