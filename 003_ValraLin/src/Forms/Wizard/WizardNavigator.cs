@@ -92,8 +92,13 @@ namespace ValraLin.Forms.Wizard
 			if (panels.ContainsKey(index)) {
 				if (current == index)
 					Back();
-				if (current == index)
+				if (current == index && current != panels.Keys.Last())
 					Next();
+				if (current == index) {
+					if (panels.Count > 1)
+						return;
+					panels[index].Visible = false;
+				}
 				panels.Remove(index);
 				PageRemoved?.Invoke(this, EventArgs.Empty);
 			}
