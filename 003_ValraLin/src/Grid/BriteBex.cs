@@ -68,9 +68,9 @@ namespace ValraLin.Grid
         protected override void OnBeforeRowsDeleted(BeforeRowsDeletedEventArgs e)
         {
             base.OnBeforeRowsDeleted(e);
-            // This runs after the base handler, so AllowRowDelete decides the outcome even if a
-            // handler set Cancel earlier.
-            e.Cancel = !AllowRowDelete;
+            // This runs after the base handler, so a false AllowRowDelete cancels the deletion even
+            // if no handler set Cancel; a Cancel set by a handler is kept.
+            if (!AllowRowDelete) e.Cancel = true;
         }
 
         public Appearance CreateAppearance(Color colour, HAlign alignment)
