@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using ValraLin.Data;
 using Infragistics.Win;
 
@@ -34,7 +35,7 @@ namespace ValraLin.Grid.DataFilters
                         }
                         // Prefixing "1 " gives the parser a day. Example: "March 2020" becomes "1
                         // March 2020".
-                        return System.Convert.ToDateTime("1 " + dsValue);
+                        return System.Convert.ToDateTime("1 " + dsValue, CultureInfo.InvariantCulture);
                     }
 
                 case ConversionDirection.DisplayToSource:
