@@ -16,6 +16,10 @@ namespace ValraLin.Grid.DataFilters
                     try
                     {
                         string value = System.Convert.ToString(conversionArgs.Value);
+                        if (string.IsNullOrEmpty(value))
+                        {
+                            return string.Empty;
+                        }
                         bool minutes = false;
                         string hours = string.Empty;
                         string mins = string.Empty;
@@ -38,7 +42,7 @@ namespace ValraLin.Grid.DataFilters
                         }
                         // Text with no digits on either side fails to parse, and the caught
                         // failure shows "error".
-                        return (int.Parse(hours) * 60) + int.Parse(mins);
+                        return (int.Parse(hours) * 60) + (mins.Length == 0 ? 0 : int.Parse(mins));
                     }
                     catch
                     {
