@@ -270,9 +270,8 @@ namespace ValraLin.Grid.Print
                 if (field.Name == "Group1")
                     continue;
 
-                // With Yes/No display on, a bool column's cell value must be a non-null bool for
-                // this cast.
-                if (settings.ShowBooleanYn && rows[record].Cells[field.Name].Column.DataType == typeof(bool))
+                // With Yes/No display on, a bool column's empty cell prints its text.
+                if (settings.ShowBooleanYn && rows[record].Cells[field.Name].Column.DataType == typeof(bool) && rows[record].Cells[field.Name].Value is bool)
                 {
                     field.Value = (bool)rows[record].Cells[field.Name].Value ? "Yes" : "No";
                 }
