@@ -244,7 +244,7 @@ namespace ValraLin.Print
         }
         void Print_Click(object sender, EventArgs e)
         {
-            if (this.isDemo)
+            if (this.isDemo || this.report == null)
                 return;
 
             this.viewer.Document.Print(true, false, true);
