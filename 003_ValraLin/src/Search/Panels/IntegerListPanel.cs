@@ -103,7 +103,7 @@ namespace ValraLin.Search.Panels
 				// This also returns true when the list has no rows.
 				foreach ( UltraGridRow row in gridOptions.Rows )
 				{
-					if ( (bool)row.GetCellValue( "Include" ) )
+					if ( true.Equals( row.GetCellValue( "Include" ) ) )
 					{
 						return false;
 					}
@@ -121,7 +121,7 @@ namespace ValraLin.Search.Panels
 		{
 			get
 			{
-				var matches = gridOptions.Rows.Where( item => (bool)item.GetCellValue( "Include" ) ).Select( item => (int)item.GetCellValue( "DataValue" ) );
+				var matches = gridOptions.Rows.Where( item => true.Equals( item.GetCellValue( "Include" ) ) ).Select( item => (int)item.GetCellValue( "DataValue" ) );
 				// The count test must match the one in Parameters, so that the parameter named
 				// here is the one that gets added.
 				if ( matches.Count() == 1 )
@@ -139,7 +139,7 @@ namespace ValraLin.Search.Panels
 			get
 			{
 				DbParameterList parameters = new DbParameterList();
-				var matches = gridOptions.Rows.Where( item => (bool)item.GetCellValue( "Include" ) ).Select( item => (int)item.GetCellValue( "DataValue" ) );
+				var matches = gridOptions.Rows.Where( item => true.Equals( item.GetCellValue( "Include" ) ) ).Select( item => (int)item.GetCellValue( "DataValue" ) );
 				if ( matches.Count() == 1 )
 				{
 					parameters.Add( new DbParameterItem( String.Format( "@{0}{1}", columnName, uniqueCode ), DbType.Int32, matches.First() ) );
