@@ -165,6 +165,12 @@ namespace ValraLin.Search
                 parameters.AddRange(item.Parameters);
             }
 
+            if (clauses.Count == 0)
+            {
+                this.lblCheckResult.Text = "No Conditions Specified";
+                return;
+            }
+
             // The source table is the root of the FROM clause, so only the other tables get joined
             // to it.
             tables.Remove(this.sourceTable);
@@ -223,6 +229,12 @@ namespace ValraLin.Search
                 tables.Add(item.Table);
                 clauses.Add(item.Clause);
                 parameters.AddRange(item.Parameters);
+            }
+
+            if (clauses.Count == 0)
+            {
+                this.lblCheckResult.Text = "No Conditions Specified";
+                return;
             }
 
             tables.Remove(this.sourceTable);
