@@ -81,8 +81,8 @@ namespace ValraLin.Validation
         public static ValidationItem LessEqualThan(string lowest, string highest, int severity = 0)
         {
             return new ValidationItem(string.Format("{0} should be less than or equal to {1}",
-                                                    highest.CapitalizeFirstLetter(),
-                                                    lowest.DecapitalizeFirstLetter()),
+                                                    lowest.CapitalizeFirstLetter(),
+                                                    highest.DecapitalizeFirstLetter()),
                                       severity);
         }
 
