@@ -162,7 +162,7 @@ namespace Dranovio.Handset
             switch (key)
             {
                 case "Edit":
-                    this.RenameSession();
+                    this.RenameSession((DranovioFile)e.Cell.Row.ListObject);
                     break;
 
                 case "Remove":
