@@ -180,7 +180,7 @@ namespace Dranovio.Membership
                 {
                     HoldingName = txtBusinessName.Text,
                     HoldingNumber = txtHoldingNumber.Clean,
-                    Address = String.Join(Environment.NewLine, new string[] { txtAddress2.Text, txtAddress3.Text, txtAddress4.Text, txtAddress5.Text }.Where(item => !item.Empty())),
+                    Address = String.Join(Environment.NewLine, new string[] { txtAddress1.Text, txtAddress2.Text, txtAddress3.Text, txtAddress4.Text, txtAddress5.Text }.Where(item => !item.Empty())),
                     Postcode = txtPostcode.Text
                 };
                 using (var connection = Farm.Connection.DbConnection)
