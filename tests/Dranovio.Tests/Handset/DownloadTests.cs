@@ -10,7 +10,7 @@ namespace Dranovio.Tests.Handset
 {
 	public class DownloadTests
 	{
-		/// <summary>B2: Download with auto-detect finds the stand-in handset on its serial device and the records fill the handset view; debug mode logs the link's lines.</summary>
+		/// <summary>Download with auto-detect finds the stand-in handset on its serial device and the records fill the handset view; debug mode logs the link's lines.</summary>
 		[Theory]
 		[InlineData("--type 4 --version 1.23 --records records-t4.csv", 4, "T4:1.23", 3, 3)]
 		[InlineData("--type 2 --version 2.07 --records records-t2.csv", 2, "T2:2.07", 2, 2)]
@@ -37,7 +37,7 @@ namespace Dranovio.Tests.Handset
 			}
 		}
 
-		/// <summary>B2: a handset with no records, one that never answers and none at all keep the dialog open with the reason.</summary>
+		/// <summary>A handset with no records, one that never answers and none at all keep the dialog open with the reason.</summary>
 		[Theory]
 		[InlineData("--type 4", "No Tags Found")]
 		[InlineData("--type 4 --silent", "Connection Timed Out")]
@@ -52,7 +52,7 @@ namespace Dranovio.Tests.Handset
 			}
 		}
 
-		/// <summary>B3: Ctrl+Shift+E emulates a T4 download of 20 tags without a handset.</summary>
+		/// <summary>Ctrl+Shift+E emulates a T4 download of 20 tags without a handset.</summary>
 		[Fact]
 		public void CtrlShiftEEmulatesADownload()
 		{

@@ -14,7 +14,7 @@ namespace Dranovio.Tests.Handset
 {
 	public class HandsetViewTests
 	{
-		/// <summary>C1 to C4 on a T4 download: filter, filter by batch, remove rows, new data, grid setup.</summary>
+		/// <summary>On a T4 download: filter, filter by batch, remove rows, new data, grid setup.</summary>
 		[Fact]
 		public void FiltersBatchesRemoveRowsAndGridSetup()
 		{
@@ -66,7 +66,7 @@ namespace Dranovio.Tests.Handset
 			}
 		}
 
-		/// <summary>C5 to C10: each sheep event for the selected tags is saved and raises SheepAdded; in a read-only session only the notice shows.</summary>
+		/// <summary>Each sheep event for the selected tags is saved and raises SheepAdded; in a read-only session only the notice shows.</summary>
 		[Theory]
 		[InlineData("SheepTagging", typeof(Tagging), true)]
 		[InlineData("SheepReplacement", typeof(TagReplacement), true)]

@@ -21,7 +21,7 @@ namespace Dranovio.Tests.Handset
 			}
 		}
 
-		/// <summary>B8 and B9: Save asks for a name (refusing one that can't be a file name, or a saved session's); closing with unsaved data offers to save it.</summary>
+		/// <summary>Save asks for a name (refusing one that can't be a file name, or a saved session's); closing with unsaved data offers to save it.</summary>
 		[Fact]
 		public void SaveAndTheUnsavedDataPromptWriteTheSession()
 		{
@@ -53,7 +53,7 @@ namespace Dranovio.Tests.Handset
 			}
 		}
 
-		/// <summary>B6, B7 and B5: the Open Session list renames (not onto another session), deletes and opens sessions.</summary>
+		/// <summary>The Open Session list renames (not onto another session), deletes and opens sessions.</summary>
 		[Fact]
 		public void OpenSessionRenamesDeletesAndOpens()
 		{
