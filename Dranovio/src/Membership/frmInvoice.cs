@@ -189,51 +189,51 @@ namespace Dranovio.Membership
             workingBand.Columns["TotalAmount"].StaticWidth(80);
             workingBand.Columns["Print"].StaticWidth(24);
 
-            ((UltraGridColumn)workingBand.Columns["Amount"]).Format = "c";
-            ((UltraGridColumn)workingBand.Columns["Vat"]).Format = "c";
-            ((UltraGridColumn)workingBand.Columns["TotalAmount"]).Format = "c";
+            workingBand.Columns["Amount"].Format = "c";
+            workingBand.Columns["Vat"].Format = "c";
+            workingBand.Columns["TotalAmount"].Format = "c";
 
             // Set the column order.
-            ((UltraGridColumn)workingBand.Columns["InvoiceDate"]).Header.VisiblePosition = 1;
-            ((UltraGridColumn)workingBand.Columns["InvoiceNumber"]).Header.VisiblePosition = 2;
-            ((UltraGridColumn)workingBand.Columns["Description"]).Header.VisiblePosition = 3;
-            ((UltraGridColumn)workingBand.Columns["Amount"]).Header.VisiblePosition = 4;
-            ((UltraGridColumn)workingBand.Columns["Vat"]).Header.VisiblePosition = 5;
-            ((UltraGridColumn)workingBand.Columns["TotalAmount"]).Header.VisiblePosition = 6;
-            ((UltraGridColumn)workingBand.Columns["Print"]).Header.VisiblePosition = 7;
+            workingBand.Columns["InvoiceDate"].Header.VisiblePosition = 1;
+            workingBand.Columns["InvoiceNumber"].Header.VisiblePosition = 2;
+            workingBand.Columns["Description"].Header.VisiblePosition = 3;
+            workingBand.Columns["Amount"].Header.VisiblePosition = 4;
+            workingBand.Columns["Vat"].Header.VisiblePosition = 5;
+            workingBand.Columns["TotalAmount"].Header.VisiblePosition = 6;
+            workingBand.Columns["Print"].Header.VisiblePosition = 7;
 
             // Override the column headers.
-            ((UltraGridColumn)workingBand.Columns["InvoiceDate"]).Header.Caption = "Invoice Date";
-            ((UltraGridColumn)workingBand.Columns["InvoiceNumber"]).Header.Caption = "Invoice No";
-            ((UltraGridColumn)workingBand.Columns["Description"]).Header.Caption = "Description";
-            ((UltraGridColumn)workingBand.Columns["Amount"]).Header.Caption = "Amount";
-            ((UltraGridColumn)workingBand.Columns["Vat"]).Header.Caption = "VAT";
-            ((UltraGridColumn)workingBand.Columns["TotalAmount"]).Header.Caption = "Total";
-            ((UltraGridColumn)workingBand.Columns["Print"]).Header.Caption = string.Empty;
+            workingBand.Columns["InvoiceDate"].Header.Caption = "Invoice Date";
+            workingBand.Columns["InvoiceNumber"].Header.Caption = "Invoice No";
+            workingBand.Columns["Description"].Header.Caption = "Description";
+            workingBand.Columns["Amount"].Header.Caption = "Amount";
+            workingBand.Columns["Vat"].Header.Caption = "VAT";
+            workingBand.Columns["TotalAmount"].Header.Caption = "Total";
+            workingBand.Columns["Print"].Header.Caption = string.Empty;
 
             workingBand.Columns["TotalAmount"].CellAppearance.FontData.Bold = DefaultableBoolean.True;
-            ((UltraGridColumn)workingBand.Columns["Amount"]).CellAppearance.TextHAlign = HAlign.Right;
+            workingBand.Columns["Amount"].CellAppearance.TextHAlign = HAlign.Right;
             workingBand.Columns["Vat"].CellAppearance.TextHAlign = HAlign.Right;
-            ((UltraGridColumn)workingBand.Columns["TotalAmount"]).CellAppearance.TextHAlign = HAlign.Right;
+            workingBand.Columns["TotalAmount"].CellAppearance.TextHAlign = HAlign.Right;
 
             workingBand.Columns["InvoiceDate"].CellActivation = Activation.NoEdit;
             workingBand.Columns["InvoiceNumber"].CellActivation = Activation.NoEdit;
             workingBand.Columns["Description"].CellActivation = Activation.NoEdit;
             workingBand.Columns["Amount"].CellActivation = Activation.NoEdit;
-            ((UltraGridColumn)workingBand.Columns["Vat"]).CellActivation = Activation.NoEdit;
-            ((UltraGridColumn)workingBand.Columns["TotalAmount"]).CellActivation = Activation.NoEdit;
-            ((UltraGridColumn)workingBand.Columns["Print"]).CellActivation = Activation.NoEdit;
+            workingBand.Columns["Vat"].CellActivation = Activation.NoEdit;
+            workingBand.Columns["TotalAmount"].CellActivation = Activation.NoEdit;
+            workingBand.Columns["Print"].CellActivation = Activation.NoEdit;
 
             workingBand.Columns["InvoiceDate"].TabStop = false;
             workingBand.Columns["InvoiceNumber"].TabStop = false;
             workingBand.Columns["Description"].TabStop = false;
-            ((UltraGridColumn)workingBand.Columns["Amount"]).TabStop = false;
-            ((UltraGridColumn)workingBand.Columns["Vat"]).TabStop = false;
-            ((UltraGridColumn)workingBand.Columns["TotalAmount"]).TabStop = false;
-            ((UltraGridColumn)workingBand.Columns["Print"]).TabStop = false;
+            workingBand.Columns["Amount"].TabStop = false;
+            workingBand.Columns["Vat"].TabStop = false;
+            workingBand.Columns["TotalAmount"].TabStop = false;
+            workingBand.Columns["Print"].TabStop = false;
 
             // Set the sort order.
-            ((UltraGridColumn)workingBand.Columns["InvoiceDate"]).SortIndicator = SortIndicator.Ascending;
+            workingBand.Columns["InvoiceDate"].SortIndicator = SortIndicator.Ascending;
 
             // The hand cursor marks the print cell as clickable, since it has no text and cannot
             // be edited.
@@ -246,7 +246,7 @@ namespace Dranovio.Membership
             e.Layout.Override.AllowColSwapping = AllowColSwapping.NotAllowed;
 
             // Auto-fit the display.
-            ((UltraGridLayout)e.Layout).AutoFitStyle = AutoFitStyle.ResizeAllColumns;
+            e.Layout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
         }
 
         private void gridMain_MouseUp(object sender, MouseEventArgs e)

@@ -149,32 +149,32 @@ namespace Dranovio.Contacts.HoldingItems
         {
             // Each check clears only its own error first. It can then run both when leaving the
             // field and from Validation without stacking messages.
-            ClearError((int)Page.BasicDetails, txtLocationName);
+            ClearError(Page.BasicDetails, txtLocationName);
             
             if (txtLocationName.Empty())
-                AddError((int)Page.BasicDetails, 
+                AddError(Page.BasicDetails, 
                         ValidationMessage.MissingEnter("Holding name"), 
                         txtLocationName, lblContactName);
         }
 
         private void HoldingNumber_Validation()
         {
-            ClearError((int)Page.BasicDetails, txtHoldingNumber);
+            ClearError(Page.BasicDetails, txtHoldingNumber);
 
             // Required here even though the editor allows an empty string.
             if (txtHoldingNumber.Empty())
-                AddError((int)Page.BasicDetails,
+                AddError(Page.BasicDetails,
                         ValidationMessage.MissingEnter("Holding number"), 
                         txtHoldingNumber, lblHoldingNumber);
         }
 
         private void SheepFlockNumber_Validation()
         {
-            ClearError((int) Page.Livestock, txtSheepFlockNumber);
+            ClearError(Page.Livestock, txtSheepFlockNumber);
 
             // An empty flock mark is accepted. Only a non-empty one must pass the format check.
             if ((!txtSheepFlockNumber.Empty()) && (!ValraLin.Data.Eartag.Sheep.EartagParser.CheckFlockMark(this.txtSheepFlockNumber.Text)))
-                AddError((int) Page.Livestock,
+                AddError(Page.Livestock,
                          new ValidationItem("Incorrect flock mark format, should be UK NNNNNN"),
                          this.txtSheepFlockNumber, this.lblSheepFlockNumber);
         }

@@ -199,7 +199,7 @@ namespace ValraLin.Forms
             // bList.UpdateView() to show in the grid.
             bList = new BindingListView<T>(bSource);
             bList.ListChanged += View_ListChanged;
-            ((UltraGridBase)gridBatch).DataSource = bList;
+            gridBatch.DataSource = bList;
         }
 
 

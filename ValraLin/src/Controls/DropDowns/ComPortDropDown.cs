@@ -66,7 +66,7 @@ namespace ValraLin.Controls.DropDowns {
 
         protected override void OnKeyUp(KeyEventArgs e) {
             if(e.KeyCode == Keys.Delete) {
-                Value = (int)-1;
+                Value = -1;
             }
             base.OnKeyUp(e);
         }

@@ -155,7 +155,7 @@ namespace ValraLin.Controls.NumberEditors
             {
                 // In total mode units must be non-zero, because decimal division by zero throws.
                 // For example, 10.00 over 3 units gives 3.333…, which rounds to 3.33.
-                return Math.Round((decimal)(this.numValue.AsDecimal / units), precison, MidpointRounding.AwayFromZero);
+                return Math.Round(this.numValue.AsDecimal / units, precison, MidpointRounding.AwayFromZero);
             }
             else
             {

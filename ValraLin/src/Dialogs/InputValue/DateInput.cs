@@ -32,7 +32,7 @@ namespace ValraLin.Dialogs.InputValue
       this.InitializeComponent();
       this.SetHeader(title);
       this.dtpValue.Clear();
-      this.ActiveControl = (Control) this.dtpValue;
+      this.ActiveControl = this.dtpValue;
     }
 
     public DateInput(DateTime date)
@@ -45,7 +45,7 @@ namespace ValraLin.Dialogs.InputValue
       this.InitializeComponent();
       this.SetHeader(title);
       this.dtpValue.Value = date;
-      this.ActiveControl = (Control) this.dtpValue;
+      this.ActiveControl = this.dtpValue;
     }
 
     public DateTime Value
@@ -85,10 +85,10 @@ namespace ValraLin.Dialogs.InputValue
     private void Value_Validation()
     {
       // Clears this editor's own error first, so a date entered later stops being flagged.
-      this.ClearError(-1, (Control) this.dtpValue);
+      this.ClearError(-1, this.dtpValue);
       if (!this.dtpValue.Empty)
         return;
-      this.AddError(-1, ValidationMessage.MissingEnter("Date", 0), (Control) this.dtpValue, this.lblValue);
+      this.AddError(-1, ValidationMessage.MissingEnter("Date", 0), this.dtpValue, this.lblValue);
     }
 
     protected override void Dispose(bool disposing)

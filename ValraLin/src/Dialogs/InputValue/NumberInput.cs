@@ -46,8 +46,8 @@ namespace ValraLin.Dialogs.InputValue
     {
       this.InitializeComponent();
       this.SetHeader(title);
-      this.numValue.Value = (object) year;
-      this.ActiveControl = (Control) this.numValue;
+      this.numValue.Value = year;
+      this.ActiveControl = this.numValue;
       if (!isYear)
         return;
       this.numValue.Minimum = 1900M;
@@ -68,8 +68,8 @@ namespace ValraLin.Dialogs.InputValue
       this.InitializeComponent();
       this.SetHeader(title);
       this.numValue.DecimalLength = decimalLength;
-      this.numValue.Value = (object) value;
-      this.ActiveControl = (Control) this.numValue;
+      this.numValue.Value = value;
+      this.ActiveControl = this.numValue;
     }
 
     public int AsInteger

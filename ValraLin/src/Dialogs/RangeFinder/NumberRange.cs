@@ -53,10 +53,10 @@ namespace ValraLin.Dialogs.RangeFinder
       this.SetHeader(title);
       this.numFrom.DecimalLength = decimalLength;
       this.numTo.DecimalLength = decimalLength;
-      this.numFrom.Value = (object) from;
-      this.numTo.Value = (object) to;
+      this.numFrom.Value = from;
+      this.numTo.Value = to;
       // Focus starts on From, so typing fills the lower bound first.
-      this.ActiveControl = (Control) this.numFrom;
+      this.ActiveControl = this.numFrom;
     }
 
     public int FromAsInteger
