@@ -177,10 +177,10 @@ namespace Dranovio.Handset
         {
             // The previous error is cleared first so that repeated validation doesn't stack
             // messages.
-            this.ClearError(-1, this.ddComPort);
+            this.ClearError(Page.None, this.ddComPort);
             // With auto-detect on, no port is required.
             if (!this.togAutoDetect.Checked && this.ddComPort.Empty)
-                this.AddError(-1, new ValidationItem("Please slect a COM port"), this.ddComPort);
+                this.AddError(Page.None, new ValidationItem("Please slect a COM port"), this.ddComPort);
         } //ComPort_Validation
     } //frmDownload
 }

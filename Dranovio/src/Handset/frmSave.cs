@@ -53,15 +53,15 @@ namespace Dranovio.Handset
 
 		private void Name_Validation()
 		{
-			this.ClearError(-1, this.txtName);
+			this.ClearError(Page.None, this.txtName);
 			string name = this.SessionName;
 			// Names Windows can't give a file are refused on every system, so sessions move between machines.
 			if (name.Length == 0)
-				this.AddError(-1, new ValidationItem("Please enter a session name"), this.txtName, this.lblName);
+				this.AddError(Page.None, new ValidationItem("Please enter a session name"), this.txtName, this.lblName);
 			else if (name.EndsWith(".") || name.IndexOfAny(Path.GetInvalidFileNameChars().Concat("\\/:*?\"<>|").ToArray()) >= 0 || Regex.IsMatch(name, @"^(CON|PRN|AUX|NUL|COM\d|LPT\d)(\.|$)", RegexOptions.IgnoreCase))
-				this.AddError(-1, new ValidationItem("A session name cannot contain \\ / : * ? \" < > |"), this.txtName, this.lblName);
+				this.AddError(Page.None, new ValidationItem("A session name cannot contain \\ / : * ? \" < > |"), this.txtName, this.lblName);
 			else if (!string.Equals(name, this.currentName, StringComparison.OrdinalIgnoreCase) && File.Exists(Path.Combine(Constants.UserDataFolder, "Data", name + ".json")))
-				this.AddError(-1, new ValidationItem("A session with this name already exists"), this.txtName, this.lblName);
+				this.AddError(Page.None, new ValidationItem("A session with this name already exists"), this.txtName, this.lblName);
 		}
 
 		private void txtName_Validating(object sender, CancelEventArgs e)

@@ -54,12 +54,12 @@ namespace Dranovio.Contacts.PersonItems
         protected override bool Validation()
         {
             // Clear errors
-            ClearErrors(-1);
+            ClearErrors(Page.None);
 
             // Check individual items
             ContactName_Validation();
 
-            return CheckValidation(-1);
+            return CheckValidation(Page.None);
         }
 
         #endregion
@@ -106,9 +106,9 @@ namespace Dranovio.Contacts.PersonItems
         {
             // Clears the old error first, because this runs both on leaving the field and at save
             // time; a corrected name then drops its error.
-            ClearError(-1, txtContactName);
+            ClearError(Page.None, txtContactName);
             if (txtContactName.Empty())
-                AddError(-1, ValidationMessage.MissingEnter("Contact name"), txtContactName, lblContactName);
+                AddError(Page.None, ValidationMessage.MissingEnter("Contact name"), txtContactName, lblContactName);
         }
 
         private void OnNavigateControl(object sender, KeyEventArgs e)

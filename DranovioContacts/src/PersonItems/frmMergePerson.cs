@@ -111,10 +111,10 @@ namespace Dranovio.Contacts.PersonItems
 		private void ContactName_Validation()
 		{
 			// Clears first so repeated validation never stacks duplicate errors.
-			ClearError(-1, txtContactName);
+			ClearError(Page.None, txtContactName);
 			if (txtContactName.Empty())
 			{
-				AddError(-1, ValidationMessage.MissingEnter("Contact name"), txtContactName, lblContactName);
+				AddError(Page.None, ValidationMessage.MissingEnter("Contact name"), txtContactName, lblContactName);
 			}
 		}
 

@@ -41,9 +41,9 @@ namespace Dranovio.Reports.HoldingRegister
 
 		protected override bool Validation()
 		{
-			ClearErrors(-1);
+			ClearErrors(Page.None);
 			Holding_Validation();
-			return CheckValidation(-1);
+			return CheckValidation(Page.None);
 		}
 
 		protected override void Save()
@@ -74,10 +74,10 @@ namespace Dranovio.Reports.HoldingRegister
 		/// </summary>
 		private void Holding_Validation()
 		{
-			ClearError(-1, ddHolding);
+			ClearError(Page.None, ddHolding);
 			if (ddHolding.Empty)
 			{
-				AddError(-1, ValraLin.Validation.ValidationMessage.MissingSelect("Holding", 0), ddHolding, lblHolding);
+				AddError(Page.None, ValraLin.Validation.ValidationMessage.MissingSelect("Holding", 0), ddHolding, lblHolding);
 			}
 		}
 

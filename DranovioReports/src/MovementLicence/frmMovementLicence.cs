@@ -94,11 +94,11 @@ namespace Dranovio.Reports.MovementLicence
         private void Format_Validation()
         {
             //Rules to apply...
-            ClearError(-1, this.ddFormat);
+            ClearError(Page.None, this.ddFormat);
 
             //...missing format.
             if (this.ddFormat.Empty)
-                AddError(-1, ValidationMessage.MissingSelect("Format"), this.ddFormat, this.lblFormat);
+                AddError(Page.None, ValidationMessage.MissingSelect("Format"), this.ddFormat, this.lblFormat);
         }
 
         #endregion

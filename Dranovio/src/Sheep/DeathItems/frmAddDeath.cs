@@ -86,21 +86,21 @@ namespace Dranovio.Sheep.DeathItems {
         private void Holding_Validation() {
             // Clearing first lets a corrected field drop its old error when it is validated on
             // leaving.
-            ClearError(-1, ddHolding);
+            ClearError(Page.None, ddHolding);
             if (ddHolding.Empty) {
-                AddError(-1, ValidationMessage.MissingSelect("Holding"), ddHolding, lblHolding);
+                AddError(Page.None, ValidationMessage.MissingSelect("Holding"), ddHolding, lblHolding);
             }
         }
         private void Qty_Validation() {
-            ClearError(-1, numQty);
+            ClearError(Page.None, numQty);
             if (numQty.AsInteger == 0) {
-                AddError(-1, ValidationMessage.MissingEnter("Quantity died"), numQty, lblQty);
+                AddError(Page.None, ValidationMessage.MissingEnter("Quantity died"), numQty, lblQty);
             }
         }
         private void Tags_Validation() {
-            ClearError(-1, pnlTags);
+            ClearError(Page.None, pnlTags);
             if (pnlTags.Notes.Empty()) {
-                AddError(-1, ValidationMessage.MissingEnter("Identification"), pnlTags, null);
+                AddError(Page.None, ValidationMessage.MissingEnter("Identification"), pnlTags, null);
             }
         }
         

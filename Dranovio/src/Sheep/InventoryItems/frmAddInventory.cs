@@ -117,11 +117,11 @@ namespace Dranovio.Sheep.InventoryItems
         private void Holding_Validation()
         {
             // clear errors
-            ClearError(-1, this.ddHolding);
+            ClearError(Page.None, this.ddHolding);
 
             if (this.ddHolding.Empty)
             {
-                AddError(-1, ValidationMessage.MissingSelect("Holding", 0), this.ddHolding, this.lblHolding);
+                AddError(Page.None, ValidationMessage.MissingSelect("Holding", 0), this.ddHolding, this.lblHolding);
             }
         }
         #endregion

@@ -130,9 +130,9 @@ namespace Dranovio.Sheep.InventoryItems
 		private void Holding_Validation()
 		{
 			// The old holding error is cleared first, so picking a holding removes the message.
-			ClearError(-1, ddHolding);
+			ClearError(Page.None, ddHolding);
 			if(ddHolding.Empty)
-				AddError(-1, ValidationMessage.MissingSelect("Holding", 0), ddHolding, lblHolding);
+				AddError(Page.None, ValidationMessage.MissingSelect("Holding", 0), ddHolding, lblHolding);
 		}
 
 		#endregion

@@ -176,7 +176,7 @@ namespace Dranovio.Sheep.MovementOffItems
         {
             // The field's earlier error is cleared first, so correcting the value removes the
             // stale message.
-            ClearError(-1, this.ddHolding);
+            ClearError(Page.None, this.ddHolding);
 
             if (this.ddHolding.Empty)
             {
@@ -192,7 +192,7 @@ namespace Dranovio.Sheep.MovementOffItems
 
         private void Qty_Validation()
         {
-            ClearError(-1, this.numQty);
+            ClearError(Page.None, this.numQty);
 
             if (this.numQty.AsInteger == 0)
             {
@@ -208,7 +208,7 @@ namespace Dranovio.Sheep.MovementOffItems
 
         private void MovedTo_Validation()
         {
-            ClearError(-1, this.ddMovedTo);
+            ClearError(Page.None, this.ddMovedTo);
 
             if (this.ddMovedTo.Empty)
             {
@@ -224,7 +224,7 @@ namespace Dranovio.Sheep.MovementOffItems
 
         private void Haulier_Validation()
         {
-            ClearError(-1, this.ddHaulier);
+            ClearError(Page.None, this.ddHaulier);
 
             if (this.ddHaulier.Empty)
             {
@@ -240,7 +240,7 @@ namespace Dranovio.Sheep.MovementOffItems
 
         private void HaulierReg_Validation()
         {
-            ClearError(-1, this.ddHaulierReg);
+            ClearError(Page.None, this.ddHaulierReg);
 
             if (this.ddHaulierReg.Empty())
             {
@@ -256,7 +256,7 @@ namespace Dranovio.Sheep.MovementOffItems
 
         private void Tags_Validation()
         {
-            ClearError(-1, this.pnlTags);
+            ClearError(Page.None, this.pnlTags);
 
             if (this.pnlTags.Notes.Empty())
             {

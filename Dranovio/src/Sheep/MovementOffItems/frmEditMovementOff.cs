@@ -250,57 +250,57 @@ namespace Dranovio.Sheep.MovementOffItems
 		private void Holding_Validation()
 		{
 			// clear previous error
-			ClearError(-1, ddHolding);
+			ClearError(Page.None, ddHolding);
 
 			if (ddHolding.Empty)
-				AddError(-1, ValidationMessage.MissingSelect("Holding"), ddHolding, lblHolding);
+				AddError(Page.None, ValidationMessage.MissingSelect("Holding"), ddHolding, lblHolding);
 		}
 
 		private void Qty_Validation()
 		{
 			// clear previous error
-			ClearError(-1, numQty);
+			ClearError(Page.None, numQty);
 
 			// A quantity of zero counts as not entered.
 			if (numQty.AsInteger == 0)
-				AddError(-1, ValidationMessage.MissingEnter("Quantity moved"), numQty, lblQty);
+				AddError(Page.None, ValidationMessage.MissingEnter("Quantity moved"), numQty, lblQty);
 		}
 
 		private void MovedTo_Validation()
 		{
 			// clear previous error
-			ClearError(-1, ddMovedTo);
+			ClearError(Page.None, ddMovedTo);
 
 			if (ddMovedTo.Empty)
-				AddError(-1, ValidationMessage.MissingSelect("Moved to"), ddMovedTo, lblMovedTo);
+				AddError(Page.None, ValidationMessage.MissingSelect("Moved to"), ddMovedTo, lblMovedTo);
 		}
 
 		private void Haulier_Validation()
 		{
 			// clear previous error
-			ClearError(-1, ddHaulier);
+			ClearError(Page.None, ddHaulier);
 
 			if (ddHaulier.Empty)
-				AddError(-1, ValidationMessage.MissingSelect("Haulier"), ddHaulier, lblHaulier);
+				AddError(Page.None, ValidationMessage.MissingSelect("Haulier"), ddHaulier, lblHaulier);
 		}
 
 		private void HaulierReg_Validation()
 		{
 			// clear previous error
-			ClearError(-1, ddHaulierReg);
+			ClearError(Page.None, ddHaulierReg);
 
 			if (ddHaulierReg.Empty())
-				AddError(-1, ValidationMessage.MissingSelect("Vehicle reg"), ddHaulierReg, lblHaulierReg);
+				AddError(Page.None, ValidationMessage.MissingSelect("Vehicle reg"), ddHaulierReg, lblHaulierReg);
 		}
 		
 		private void Tags_Validation()
 		{
 			// clear previous error
-			ClearError(-1, pnlTags);
+			ClearError(Page.None, pnlTags);
 
 			// The identification panel has no separate label, so null is passed in its place.
 			if (pnlTags.Notes.Empty())
-				AddError(-1, ValidationMessage.MissingSelect("Identification"), pnlTags, null);
+				AddError(Page.None, ValidationMessage.MissingSelect("Identification"), pnlTags, null);
 		}
 
 		protected override void Dispose(bool disposing)

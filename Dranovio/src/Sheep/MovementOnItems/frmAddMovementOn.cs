@@ -142,38 +142,38 @@ namespace Dranovio.Sheep.MovementOnItems
         private void Holding_Validation()
         {
             // Clearing first removes a stale error once the field has been corrected.
-            ClearError(-1, ddHolding);
+            ClearError(Page.None, ddHolding);
             if (ddHolding.Empty)
             {
-                AddError(-1, ValidationMessage.MissingSelect("Holding"), ddHolding, lblHolding);
+                AddError(Page.None, ValidationMessage.MissingSelect("Holding"), ddHolding, lblHolding);
             }
         }
 
         private void Qty_Validation()
         {
-            ClearError(-1, numQty);
+            ClearError(Page.None, numQty);
             // A quantity of zero is reported as not entered.
             if (numQty.AsInteger == 0)
             {
-                AddError(-1, ValidationMessage.MissingEnter("Quantity moved"), numQty, lblQty);
+                AddError(Page.None, ValidationMessage.MissingEnter("Quantity moved"), numQty, lblQty);
             }
         }
 
         private void MovedFrom_Validation()
         {
-            ClearError(-1, ddMovedFrom);
+            ClearError(Page.None, ddMovedFrom);
             if (ddMovedFrom.Empty)
             {
-                AddError(-1, ValidationMessage.MissingSelect("Moved from"), ddMovedFrom, lblMovedFrom);
+                AddError(Page.None, ValidationMessage.MissingSelect("Moved from"), ddMovedFrom, lblMovedFrom);
             }
         }
 
         private void Tags_Validation()
         {
-            ClearError(-1, pnlTags);
+            ClearError(Page.None, pnlTags);
             if (pnlTags.Notes.Empty())
             {
-                AddError(-1, ValidationMessage.MissingEnter("Identification"), pnlTags, null);
+                AddError(Page.None, ValidationMessage.MissingEnter("Identification"), pnlTags, null);
             }
         }
 

@@ -116,33 +116,33 @@ namespace Dranovio.Sheep.MovementOnItems {
         private void Holding_Validation() {
             // Clearing this control's error first lets a corrected field lose its message when it
             // is checked again.
-            this.ClearError(-1, ddHolding);
+            this.ClearError(Page.None, ddHolding);
             if (ddHolding.Empty) {
-                this.AddError(-1, ValidationMessage.MissingSelect("Holding"), ddHolding, lblHolding);
+                this.AddError(Page.None, ValidationMessage.MissingSelect("Holding"), ddHolding, lblHolding);
             }
         }
 
         private void Qty_Validation() {
-            this.ClearError(-1, numQty);
+            this.ClearError(Page.None, numQty);
             // A quantity of zero counts as not entered.
             if (numQty.AsInteger == 0)
             {
-                this.AddError(-1, ValidationMessage.MissingEnter("Quantity moved"), numQty, lblQty);
+                this.AddError(Page.None, ValidationMessage.MissingEnter("Quantity moved"), numQty, lblQty);
             }
         }
 
         private void MovedFrom_Validation() {
-            this.ClearError(-1, ddMovedFrom);
+            this.ClearError(Page.None, ddMovedFrom);
             if (ddMovedFrom.Empty)
             {
-                this.AddError(-1, ValidationMessage.MissingSelect("Moved from"), ddMovedFrom, lblMovedFrom);
+                this.AddError(Page.None, ValidationMessage.MissingSelect("Moved from"), ddMovedFrom, lblMovedFrom);
             }
         }
 
         private void Tags_Validation() {
-            this.ClearError(-1, pnlTags);
+            this.ClearError(Page.None, pnlTags);
             if (pnlTags.Notes.Empty()) {
-                this.AddError(-1, ValidationMessage.MissingEnter("Identification"), pnlTags);
+                this.AddError(Page.None, ValidationMessage.MissingEnter("Identification"), pnlTags);
             }
         }
 

@@ -144,12 +144,12 @@ namespace Dranovio.Sheep.ReplacementItems
         private void Holding_Validation()
         {
             // Always clear
-            ClearError(-1, ddHolding);
+            ClearError(Page.None, ddHolding);
 
             // check for a missing value
             if(ddHolding.Empty)
             {
-                AddError(-1, ValidationMessage.MissingSelect("Holding"), ddHolding, lblHolding);
+                AddError(Page.None, ValidationMessage.MissingSelect("Holding"), ddHolding, lblHolding);
             }
         }
 
@@ -159,12 +159,12 @@ namespace Dranovio.Sheep.ReplacementItems
         private void Qty_Validation()
         {
             // Always clear
-            ClearError(-1, numQty);
+            ClearError(Page.None, numQty);
 
             // check for a missing value
             if(numQty.AsInteger == 0)
             {
-                AddError(-1, ValidationMessage.MissingEnter("Quantity tagged"), numQty, lblQty);
+                AddError(Page.None, ValidationMessage.MissingEnter("Quantity tagged"), numQty, lblQty);
             }
         }
 
@@ -174,11 +174,11 @@ namespace Dranovio.Sheep.ReplacementItems
         private void Original_Validation()
         {
             // Clearing first keeps repeated checks on this panel from stacking the same error.
-            ClearError(-1, pnlOriginal);
+            ClearError(Page.None, pnlOriginal);
 
             if(pnlOriginal.Notes.Empty())
             {
-                AddError(-1, ValidationMessage.MissingEnter("Original tags"), pnlOriginal);
+                AddError(Page.None, ValidationMessage.MissingEnter("Original tags"), pnlOriginal);
             }
         }
 
@@ -187,11 +187,11 @@ namespace Dranovio.Sheep.ReplacementItems
         /// </summary>
         private void Replacements_Validation()
         {
-            ClearError(-1, pnlReplacements);
+            ClearError(Page.None, pnlReplacements);
 
             if(pnlReplacements.Notes.Empty())
             {
-                AddError(-1, ValidationMessage.MissingEnter("Replacement tags"), pnlReplacements);
+                AddError(Page.None, ValidationMessage.MissingEnter("Replacement tags"), pnlReplacements);
             }
         }
 

@@ -102,32 +102,32 @@ namespace Dranovio.Sheep.ReplacementItems
 
         private void Holding_Validation()
         {
-            ClearError(-1, ddHolding);
+            ClearError(Page.None, ddHolding);
             if ((ddHolding.Empty))
-                AddError(-1, ValraLin.Validation.ValidationMessage.MissingSelect("Holding"), ddHolding, lblHolding);
+                AddError(Page.None, ValraLin.Validation.ValidationMessage.MissingSelect("Holding"), ddHolding, lblHolding);
         }
 
         private void Qty_Validation()
         {
-            ClearError(-1, numQty);
+            ClearError(Page.None, numQty);
             // A quantity of zero is rejected as if nothing was entered. Negative values are not
             // caught by this check.
             if (numQty.AsInteger == 0)
-                AddError(-1, ValraLin.Validation.ValidationMessage.MissingEnter("Quantity tagged"), numQty, lblQty);
+                AddError(Page.None, ValraLin.Validation.ValidationMessage.MissingEnter("Quantity tagged"), numQty, lblQty);
         }
 
         private void Original_Validation()
         {
-            ClearError(-1, pnlOriginal);
+            ClearError(Page.None, pnlOriginal);
             if (pnlOriginal.Notes.Empty())
-                AddError(-1, ValraLin.Validation.ValidationMessage.MissingEnter("Original tags"), pnlOriginal, null);
+                AddError(Page.None, ValraLin.Validation.ValidationMessage.MissingEnter("Original tags"), pnlOriginal, null);
         }
 
         private void Replacements_Validation()
         {
-            ClearError(-1, pnlReplacements);
+            ClearError(Page.None, pnlReplacements);
             if (pnlReplacements.Notes.Empty())
-                AddError(-1, ValraLin.Validation.ValidationMessage.MissingEnter("Replacement tags"), pnlReplacements, null);
+                AddError(Page.None, ValraLin.Validation.ValidationMessage.MissingEnter("Replacement tags"), pnlReplacements, null);
         }
 
         #endregion

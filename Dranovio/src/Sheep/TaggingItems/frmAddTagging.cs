@@ -88,22 +88,22 @@ namespace Dranovio.Sheep.TaggingItems {
 		private void pnlTags_Validating(object sender, CancelEventArgs e) { Tags_Validation(); }
 
 		void Holding_Validation() {
-			ClearError(-1, ddHolding);
+			ClearError(Page.None, ddHolding);
 			if (ddHolding.Empty)
-				AddError(-1, ValidationMessage.MissingSelect("Holding"), ddHolding, lblHolding);
+				AddError(Page.None, ValidationMessage.MissingSelect("Holding"), ddHolding, lblHolding);
 		}
 
 		void Qty_Validation() {
-			ClearError(-1, numQty);
+			ClearError(Page.None, numQty);
 			// Only zero is rejected here.
 			if (numQty.AsInteger == 0)
-				AddError(-1, ValidationMessage.MissingEnter("Quantity tagged"), numQty, lblQty);
+				AddError(Page.None, ValidationMessage.MissingEnter("Quantity tagged"), numQty, lblQty);
 		}
 
 		void Tags_Validation() {
-			ClearError(-1, pnlTags);
+			ClearError(Page.None, pnlTags);
 			if (pnlTags.Notes.Empty())
-				AddError(-1, ValidationMessage.MissingEnter("Identification"), pnlTags, null);
+				AddError(Page.None, ValidationMessage.MissingEnter("Identification"), pnlTags, null);
 		}
 
 		private void OnNavigateControl(object sender, System.Windows.Forms.KeyEventArgs e) { NavigateControl(sender, e); }

@@ -131,10 +131,10 @@ namespace Dranovio.Sheep.TaggingItems
         {
             // Each check clears its own error first because it also runs from the control's
             // Validating event, and must not leave a stale error once the field is fixed.
-            this.ClearError(-1, this.ddHolding);
+            this.ClearError(Page.None, this.ddHolding);
             if (this.ddHolding.Empty)
             {
-                this.AddError(-1, 
+                this.AddError(Page.None, 
                               ValidationMessage.MissingSelect("Holding"), 
                               this.ddHolding, 
                               this.lblHolding);
@@ -144,11 +144,11 @@ namespace Dranovio.Sheep.TaggingItems
         /// <summary>Validate the tagging quantity.</summary>
         private void Qty_Validation()
         {
-            this.ClearError(-1, this.numQty);
+            this.ClearError(Page.None, this.numQty);
             // A quantity of zero counts as not entered; the designer caps the editor at 32767.
             if (this.numQty.AsInteger == 0)
             {
-                this.AddError(-1, 
+                this.AddError(Page.None, 
                               ValidationMessage.MissingEnter("Quantity tagged"), 
                               this.numQty, 
                               this.lblQty);
@@ -158,11 +158,11 @@ namespace Dranovio.Sheep.TaggingItems
         /// <summary>Validate the tagging identifications.</summary>
         private void Tags_Validation()
         {
-            this.ClearError(-1, this.pnlTags);
+            this.ClearError(Page.None, this.pnlTags);
             if (this.pnlTags.Notes.Empty())
             {
                 // The identifications panel has no separate label, so none is passed.
-                this.AddError(-1, 
+                this.AddError(Page.None, 
                               ValidationMessage.MissingEnter("Identification"), 
                               this.pnlTags, 
                               null);

@@ -85,28 +85,28 @@ namespace ValraLin.Dialogs.Batching
 
         private void Name_Validation(bool fullValidate)
         {
-            ClearError(-1, txtName);
+            ClearError(Page.None, txtName);
             if (txtName.Empty())
             {
-                AddError(-1, new ValidationItem("Please enter a batch name"), txtName, lblName);
+                AddError(Page.None, new ValidationItem("Please enter a batch name"), txtName, lblName);
             }
         }
 
         private void Type_Validation(bool fullValidate)
         {
-            ClearError(-1, ddType);
+            ClearError(Page.None, ddType);
             if (ddType.Value == null)
             {
-                AddError(-1, new ValidationItem("Please select the batch type"), ddType, lblType);
+                AddError(Page.None, new ValidationItem("Please select the batch type"), ddType, lblType);
             }
         }
 
         private void ExpiryDate_Validation(bool fullValidate)
         {
-            ClearError(-1, dtpExpiryDate);
+            ClearError(Page.None, dtpExpiryDate);
             if (dtpExpiryDate.Value < DateTime.Today)
             {
-                AddError(-1, new ValidationItem("Expiry date has already passed"), dtpExpiryDate, lblExpiry);
+                AddError(Page.None, new ValidationItem("Expiry date has already passed"), dtpExpiryDate, lblExpiry);
             }
         }
 

@@ -103,20 +103,20 @@ namespace ValraLin.Dialogs.Batching
 		private void Name_Validation(bool fullValidate)
 		{
 			// Clear this field's earlier error first, so a corrected name loses its message.
-			base.ClearError(-1, this.txtName);
+			base.ClearError(Page.None, this.txtName);
 			if (this.txtName.Empty())
 			{
-				base.AddError(-1, new ValidationItem("Please enter a batch name", 0), this.txtName, this.lblName);
+				base.AddError(Page.None, new ValidationItem("Please enter a batch name", 0), this.txtName, this.lblName);
 			}
 		}
 
 		private void ExpiryDate_Validation(bool fullValidate)
 		{
-			base.ClearError(-1, this.dtpExpiryDate);
+			base.ClearError(Page.None, this.dtpExpiryDate);
 			// This compares against midnight today, so an expiry of today is still accepted.
 			if (this.dtpExpiryDate.Value < DateTime.Today)
 			{
-				base.AddError(-1, new ValidationItem("Expiry date has already passed", 0), this.dtpExpiryDate, this.lblExpiry);
+				base.AddError(Page.None, new ValidationItem("Expiry date has already passed", 0), this.dtpExpiryDate, this.lblExpiry);
 			}
 		}
 

@@ -85,10 +85,10 @@ namespace ValraLin.Dialogs.InputValue
     private void Value_Validation()
     {
       // Clears this editor's own error first, so a date entered later stops being flagged.
-      this.ClearError(-1, this.dtpValue);
+      this.ClearError(Page.None, this.dtpValue);
       if (!this.dtpValue.Empty)
         return;
-      this.AddError(-1, ValidationMessage.MissingEnter("Date", 0), this.dtpValue, this.lblValue);
+      this.AddError(Page.None, ValidationMessage.MissingEnter("Date", 0), this.dtpValue, this.lblValue);
     }
 
     protected override void Dispose(bool disposing)

@@ -135,21 +135,21 @@ namespace ValraLin.Dialogs.RangeFinder
         {
             // Clears this field's earlier error first, so a date entered since then no longer
             // shows one.
-            ClearError(-1, dtpFrom);
+            ClearError(Page.None, dtpFrom);
 
             if (dtpFrom.Empty)
             {
-                AddError(-1, ValidationMessage.MissingEnter("From date", 0), dtpFrom, lblFrom);
+                AddError(Page.None, ValidationMessage.MissingEnter("From date", 0), dtpFrom, lblFrom);
             }
         }
 
         private void To_Validating()
         {
-            ClearError(-1, dtpTo);
+            ClearError(Page.None, dtpTo);
 
             if (dtpTo.Empty)
             {
-                AddError(-1, ValidationMessage.MissingEnter("To date", 0), dtpTo, lblTo);
+                AddError(Page.None, ValidationMessage.MissingEnter("To date", 0), dtpTo, lblTo);
             }
         }
 
