@@ -322,16 +322,16 @@ namespace ValraLin.Print
         /// </summary>
         void ToolStrip_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
-            string tmp = e.ClickedItem.Name;
-            if (tmp.Equals("tsbWordExport"))
+            string name = e.ClickedItem.Name;
+            if (name.Equals("tsbWordExport"))
             {
                 this.WordExport();
             }
-            else if (tmp.Equals("tsbExcelExport"))
+            else if (name.Equals("tsbExcelExport"))
             {
                 this.ExcelExport();
             }
-            else if (tmp.Equals("tsbPdfExport"))
+            else if (name.Equals("tsbPdfExport"))
             {
                 this.PdfExport();
             }
