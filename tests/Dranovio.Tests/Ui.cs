@@ -40,7 +40,7 @@ namespace Dranovio.Tests
 		}
 
 		static bool Takes(ParameterInfo[] parameters, object[] args) =>
-			parameters.Length == args.Length && parameters.Zip(args, (p, a) => a == null ? !p.ParameterType.IsValueType : p.ParameterType.IsInstanceOfType(a)).All(ok => ok);
+			parameters.Length == args.Length && parameters.Zip(args, (p, a) => a == null ? !p.ParameterType.IsValueType : (p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType).IsInstanceOfType(a)).All(ok => ok);
 
 		/// <summary>A field (private or protected, looked up through the base types).</summary>
 		public static T Field<T>(object o, string name)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Dranovio.Contacts.HoldingItems;
 using Dranovio.Contacts.PersonItems;
@@ -212,7 +211,7 @@ namespace Dranovio.Tests.Records
 					Find<TimeEditor>(f, "timLoading").Value = "08:30";
 					// Ctrl+C with nothing selected copies nothing and does not throw
 					Find<TimeEditor>(f, "timLoading").SelectionLength = 0;
-					typeof(TimeEditor).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<TimeEditor>(f, "timLoading"), new object[] { new Message(), Keys.C | Keys.Control });
+					Call(Find<TimeEditor>(f, "timLoading"), "ProcessCmdKey", new Message(), Keys.C | Keys.Control);
 					Find<TimeEditor>(f, "timDeparture").Value = "09:15";
 					Find<NumberEditor>(f, "numJourneyHours").Value = 2;
 					Find<NumberEditor>(f, "numJourneyMinutes").Value = 30;
