@@ -42,6 +42,17 @@ namespace Dranovio.Tests.Library
 			Assert.Equal("-", Convert(month, ConversionDirection.DisplayToSource, Constants.BLANK_DATE));
 		}
 
+		[Fact]
+		public void EllipseShowsItsOutlineOverItsFill()
+		{
+			using (var ellipse = new ValraLin.Drawing.Shapes.Ellipse { Width = 40, Height = 20 })
+			using (var bitmap = new System.Drawing.Bitmap(40, 20))
+			using (var g = System.Drawing.Graphics.FromImage(bitmap)) {
+				Call(ellipse, "OnPaint", new PaintEventArgs(g, ellipse.ClientRectangle));
+				Assert.True(bitmap.GetPixel(20, 0).GetBrightness() < 0.5f, "top of the outline");
+			}
+		}
+
 		static void KeyUp(Control c, Keys key) => Call(c, "OnKeyUp", new KeyEventArgs(key));
 
 		[Fact]

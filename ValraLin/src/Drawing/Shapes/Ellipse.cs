@@ -22,8 +22,8 @@ namespace ValraLin.Drawing.Shapes {
             // area.
             Rectangle rect = new Rectangle(0, 0, this.Width-1, this.Height-1);
             g.SmoothingMode = SmoothingMode.HighQuality;
-            g.DrawEllipse(Pens.Black, rect);
             g.FillEllipse(Brushes.White, rect);
+            g.DrawEllipse(Pens.Black, rect);
         }
 
         protected override void Dispose(bool disposing){
